@@ -1,0 +1,147 @@
+using System.Runtime.InteropServices;
+
+namespace PellaRel.Platform
+{
+    /// <summary>
+    /// 构造曲线
+    /// </summary>
+    public class GeomeCurve : GeomeBase
+    {
+        // Constructors
+
+        unsafe public GeomeCurve(PellaRel.API.GeomeCurve* implObject)
+        {
+            bool hasReturned = false;
+            try
+            {
+                SetImpl(implObject);
+                hasReturned = true;
+            }
+            finally
+            {
+                if (!hasReturned) base.Dispose(true);
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public override bool IsNull()
+        {
+            return GeomeCurveImpl_ == null;
+        }
+
+
+        unsafe private PellaRel.API.GeomeCurve* GeomeCurveImpl_;
+        unsafe internal PellaRel.API.GeomeCurve* GetImpl() { return GeomeCurveImpl_; }
+        unsafe internal void SetImpl(PellaRel.API.GeomeCurve* impl)
+        {
+            base.SetImpl((PellaRel.API.GeomeBase*)impl);
+            GeomeCurveImpl_ = impl;
+        }
+
+        /// <summary>
+        /// 判断曲线是否正确。 是否为空或错误的形状。
+        /// </summary>
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public bool IsValidGeomey()
+        {
+            bool ret = NativeMethods.GeomeCurve_IsValidGeomey(GeomeCurveImpl_);
+            return ret;
+        }
+
+        /// <summary>
+        /// 根据一个形状初始化这个几何曲线。
+        /// 此形状应为 Edge 或 Wire 且只包含一条边线。
+        /// </summary>
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public bool Initialize(PellaRel.Platform.TopoShape topoShape)
+        {
+            PellaRel.API.TopoShape* _topoShapeArg = topoShape.GetImpl();
+            bool ret = NativeMethods.GeomeCurve_Initialize(GeomeCurveImpl_, _topoShapeArg);
+            return ret;
+        }
+        unsafe public int GetType()
+        {
+            int ret = NativeMethods.GeomeCurve_GetType(GeomeCurveImpl_);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public bool Is3DCurve()
+        {
+            bool ret = NativeMethods.GeomeCurve_Is3DCurve(GeomeCurveImpl_);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public bool IsCurveOnSurface()
+        {
+            bool ret = NativeMethods.GeomeCurve_IsCurveOnSurface(GeomeCurveImpl_);
+            return ret;
+        }
+        unsafe public float Tolerance()
+        {
+            float ret = NativeMethods.GeomeCurve_Tolerance(GeomeCurveImpl_);
+            return ret;
+        }
+        unsafe public float FirstParameter()
+        {
+            float ret = NativeMethods.GeomeCurve_FirstParameter(GeomeCurveImpl_);
+            return ret;
+        }
+        unsafe public float LastParameter()
+        {
+            float ret = NativeMethods.GeomeCurve_LastParameter(GeomeCurveImpl_);
+            return ret;
+        }
+        unsafe public int Continuity()
+        {
+            int ret = NativeMethods.GeomeCurve_Continuity(GeomeCurveImpl_);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public bool IsClosed()
+        {
+            bool ret = NativeMethods.GeomeCurve_IsClosed(GeomeCurveImpl_);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public bool IsPeriodic()
+        {
+            bool ret = NativeMethods.GeomeCurve_IsPeriodic(GeomeCurveImpl_);
+            return ret;
+        }
+        unsafe public float Period()
+        {
+            float ret = NativeMethods.GeomeCurve_Period(GeomeCurveImpl_);
+            return ret;
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    // called via myClass.Dispose(). 
+                    // OK to use any private object references
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+            else
+            {
+                // do not reference other objects here
+                // called via finalizer only
+
+                base.Dispose(disposing);
+            }
+        }
+    }
+}

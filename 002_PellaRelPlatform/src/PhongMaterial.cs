@@ -1,0 +1,53 @@
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace PellaRel.Platform
+{
+	using PhongMaterialImpl = API.PhongMaterial;
+
+	public class PhongMaterial : Material
+	{
+		public unsafe PhongMaterial(PhongMaterialImpl* implObject)
+		{
+			bool flag = false;
+			try
+			{
+				SetImpl(implObject);
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override unsafe bool IsNull()
+		{
+			return this.PhongMaterialImpl_ == null;
+		}
+        internal unsafe PhongMaterialImpl* GetImpl()
+		{
+			return this.PhongMaterialImpl_;
+		}
+        internal unsafe void SetImpl(PhongMaterialImpl* impl)
+		{
+			base.SetImpl((API.Material*)impl);
+			this.PhongMaterialImpl_ = impl;
+		}
+		public unsafe float GetShininess()
+		{
+			float result = PhongMaterialNative.GetShininess((PhongMaterialImpl*)(this.PhongMaterialImpl_));
+			return result;
+		}
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			base.Dispose(disposing);
+		}
+		private unsafe PhongMaterialImpl* PhongMaterialImpl_;
+	}
+}

@@ -1,0 +1,69 @@
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace PellaRel.Platform
+{
+	using SceneManagerImpl = API.SceneManager;
+
+	public class SceneManager : Object
+	{
+		public unsafe SceneManager(SceneManagerImpl* implObject)
+		{
+			bool flag = false;
+			try
+			{
+				SetImpl(implObject);
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override unsafe bool IsNull()
+		{
+			return this.SceneManagerImpl_ == null;
+		}
+        internal unsafe SceneManagerImpl* GetImpl()
+		{
+			return this.SceneManagerImpl_;
+		}
+
+        internal unsafe void SetImpl(SceneManagerImpl* impl)
+		{
+			base.SetImpl((API.Object*)impl);
+			this.SceneManagerImpl_ = impl;
+		}
+
+		public unsafe void ComputeBBox()
+		{
+			this.SceneManagerImpl_->ComputeBBox();
+		}
+
+		public unsafe void ClearNodes()
+		{
+			this.SceneManagerImpl_->ClearNodes();
+		}
+
+		public unsafe void ClearNodes2d()
+		{
+			this.SceneManagerImpl_->ClearNodes2d();
+		}
+
+		public unsafe void ClearSelection()
+		{
+			this.SceneManagerImpl_->ClearSelection();
+		}
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			base.Dispose(disposing);
+		}
+		private unsafe SceneManagerImpl* SceneManagerImpl_;
+	}
+}

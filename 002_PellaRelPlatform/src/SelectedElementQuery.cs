@@ -1,0 +1,70 @@
+using System.Security;
+
+namespace PellaRel.Platform
+{
+    public unsafe class SelectedElementQuery : SelectedShapeQuery
+    {
+        private API.SelectedElementQuery* SelectedElementQueryImpl_;
+
+
+        /// <summary>
+        /// Constructor. \n
+        /// 构造函数。 
+        /// </summary>
+        /// <param name="implObject">native object.</param>
+		[SecuritySafeCritical]
+        public SelectedElementQuery(API.SelectedElementQuery* implObject)
+        {
+            bool isManuSucceeded = false;
+			try
+			{
+				SetImpl( implObject );
+
+                isManuSucceeded = true;
+			}
+			finally
+			{
+				if (!isManuSucceeded)
+				{
+					this.Dispose(true);
+				}
+			}
+            }
+
+        public override bool IsNull()
+        {
+            return SelectedElementQueryImpl_ == null;
+        }
+    
+        internal new API.SelectedElementQuery* GetImpl()
+        {
+            return SelectedElementQueryImpl_;
+        }
+
+        internal void SetImpl(API.SelectedElementQuery* impl)
+        {
+            base.SetImpl((API.SelectedShapeQuery*)impl);
+            SelectedElementQueryImpl_ = impl;
+        }     
+		[SecuritySafeCritical]
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					
+				}
+				finally
+				{
+
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				base.Dispose(false);
+			}
+		}
+    }
+}
