@@ -153,8 +153,8 @@ namespace PellaRel.Exchange
             NextShapeId =new PellaRel.Platform.ElementId( NextShapeId.AsInt() + 1);
 
             PellaRel.Platform.EnumTopoShapeType type = shape.GetShapeType();
-            if (type == PellaRel.Platform.EnumTopoShapeType.TST_Wire
-                || type == PellaRel.Platform.EnumTopoShapeType.TST_Edge) {
+            if (type == PellaRel.Platform.EnumTopoShapeType.Topo_WIRE
+                || type == PellaRel.Platform.EnumTopoShapeType.Topo_EDGE) {
                 node.SetLineStyle(EdgeStyle);
             } else {
                 node.SetFaceStyle(m_SurfaceStyle);

@@ -9,7 +9,7 @@ namespace PellaRel.Platform
     /// </summary>
     public class AFontLoopDecomposer : FontDecomposer
     {
-        public AFontLoopDecomposer(IntPtr implObject)
+        public unsafe AFontLoopDecomposer(IntPtr implObject) : base(null)
         {
             bool ok = false;
             try

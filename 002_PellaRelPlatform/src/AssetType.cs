@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public partial class AssetType : RenderableType
     {
-            public unsafe AssetType(global::PellaRel.API.AssetType* implObject)
+            public unsafe AssetType(global::PellaRel.API.AssetType* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -8,7 +8,7 @@ namespace PellaRel.Platform
         /// <summary>
         /// Calls the base constructor without arguments, so SetImpl supplies every handle level.
         /// </summary>
-        public CoordinateWidget(IntPtr implObject)
+        public unsafe CoordinateWidget(IntPtr implObject) : base(null)
         {
             bool ok = false;
             try
@@ -52,7 +52,7 @@ namespace PellaRel.Platform
         /// <summary>
         /// Passes the node's raw handle; a null node throws before the native call.
         /// </summary>
-        public void SetNode(SceneNode node)
+        public unsafe void SetNode(SceneNode node)
         {
             CoordinateWidget_SetNode(CoordinateWidgetImpl_, node.GetImpl());
         }

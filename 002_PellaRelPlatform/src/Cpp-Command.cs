@@ -89,7 +89,7 @@ using System.Runtime.InteropServices;
         /// step.
         /// </summary>
         private unsafe PellaRel.API.CustomCommand* CustomCommandImpl_; // pointer to native
-        public unsafe CustomCommand(PellaRel.API.CustomCommand* implObject)
+        public unsafe CustomCommand(PellaRel.API.CustomCommand* implObject) : base(null)
         {
             // Stays false only if SetImpl throws, and then the finally block disposes the base
             // before the exception leaves the constructor.

@@ -9,7 +9,7 @@ namespace PellaRel.Platform;
 
 public class CustomEditor : DocViewEditor {
     private unsafe PellaRel.API.CustomEditor* CustomEditorImpl_;
-    public unsafe CustomEditor(PellaRel.API.CustomEditor* implObject) {
+    public unsafe CustomEditor(PellaRel.API.CustomEditor* implObject) : base(null) {
         // Starts true and is cleared only after SetImpl returns, so any exception leaves it set
         // and the finally block disposes the base.
         bool crashed = true;
@@ -26,7 +26,7 @@ public class CustomEditor : DocViewEditor {
             }
         }
     }
-    public unsafe CustomEditor() {
+    public unsafe CustomEditor() : base(null) {
         bool crashed = true;
         try
         {

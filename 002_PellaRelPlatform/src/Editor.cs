@@ -9,7 +9,7 @@ public class Editor : Object
 {
     private unsafe API.Editor* EditorImpl_;
 
-    public unsafe Editor(API.Editor* implObject)
+    public unsafe Editor(API.Editor* implObject) : base(null)
     {
         bool flag = false;
         try

@@ -9,7 +9,7 @@ public class EditorManager : Object
 {
     private unsafe API.EditorManager* EditorManagerImpl_;
 
-    public unsafe EditorManager(API.EditorManager* implObject)
+    public unsafe EditorManager(API.EditorManager* implObject) : base(null)
     {
         bool flag = false;
         try

@@ -59,7 +59,7 @@ namespace PellaRel.Platform
         /// <summary>
         /// Passes the shape's raw handle; a null shape throws before any native call.
         /// </summary>
-        public void SetTopoShape(TopoShape pTopoShape)
+        public unsafe void SetTopoShape(TopoShape pTopoShape)
         {
             Entity_SetTopoShape(EntityImpl_, pTopoShape.GetImpl());
         }

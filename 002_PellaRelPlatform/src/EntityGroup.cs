@@ -59,9 +59,9 @@ namespace PellaRel.Platform
         /// The returned int comes straight from the native call; a null shape throws before
         /// reaching it.
         /// </summary>
-        public int AddTopoShape(TopoShape pTopoShape)
+        public unsafe int AddTopoShape(TopoShape pTopoShape)
         {
-            IntPtr shapeImpl = pTopoShape.GetImpl();
+            IntPtr shapeImpl = (IntPtr)pTopoShape.GetImpl();
             return EntityGroup_AddTopoShape(EntityGroupImpl_, shapeImpl);
         }
 

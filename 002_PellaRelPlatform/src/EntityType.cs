@@ -9,7 +9,7 @@ namespace PellaRel.Platform
     {
         // Constructors
 
-        unsafe public EntityType(PellaRel.API.EntityType* implObject)
+        unsafe public EntityType(PellaRel.API.EntityType* implObject) : base(null)
         {
             bool hasReturned = false;
             try

@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public FontEdgeDecomposer(API.FontEdgeDecomposer* implObject)
+        public FontEdgeDecomposer(API.FontEdgeDecomposer* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

@@ -8,7 +8,7 @@ namespace PellaRel.Platform
     /// </summary>
     public class FontLoopDecomposer : FontDecomposer
     {
-        public FontLoopDecomposer(IntPtr implObject)
+        public unsafe FontLoopDecomposer(IntPtr implObject) : base(null)
         {
             bool ok = false;
             try

@@ -18,7 +18,7 @@ namespace PellaRel.Platform
 
         unsafe API.GeomPoint* GeomPointImpl_;
 
-        public unsafe GeomPoint(API.GeomPoint* implObject)
+        public unsafe GeomPoint(API.GeomPoint* implObject) : base(null)
         {
             try
             {

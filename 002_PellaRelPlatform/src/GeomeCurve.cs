@@ -9,7 +9,7 @@ namespace PellaRel.Platform
     {
         // Constructors
 
-        unsafe public GeomeCurve(PellaRel.API.GeomeCurve* implObject)
+        unsafe public GeomeCurve(PellaRel.API.GeomeCurve* implObject) : base(null)
         {
             bool hasReturned = false;
             try

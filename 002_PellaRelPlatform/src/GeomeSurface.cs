@@ -9,7 +9,7 @@ namespace PellaRel.Platform
     {
         // Constructors
 
-        unsafe public GeomeSurface(PellaRel.API.GeomeSurface* implObject)
+        unsafe public GeomeSurface(PellaRel.API.GeomeSurface* implObject) : base(null)
         {
             bool hasReturned = false;
             try

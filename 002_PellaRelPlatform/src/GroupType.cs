@@ -7,7 +7,7 @@ namespace PellaRel.Platform
     {
         // Constructors
 
-        unsafe public GroupType(PellaRel.API.GroupType* implObject)
+        unsafe public GroupType(PellaRel.API.GroupType* implObject) : base(null)
         {
             bool hasReturned = false;
             try

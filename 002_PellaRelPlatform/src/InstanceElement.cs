@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class InstanceElement : PropertiesElement
     {
-            public unsafe InstanceElement(global::PellaRel.API.InstanceElement* implObject)
+            public unsafe InstanceElement(global::PellaRel.API.InstanceElement* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -5,7 +5,7 @@ namespace PellaRel.Platform
 {
     public partial class LayerElement : PropertiesElement
     {
-            public unsafe LayerElement(global::PellaRel.API.LayerElement* implObject)
+            public unsafe LayerElement(global::PellaRel.API.LayerElement* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -18,7 +18,7 @@ namespace PellaRel.Platform
 
         unsafe API.LoopsBuilder2d* LoopsBuilder2dImpl_;
 
-        public unsafe LoopsBuilder2d(API.LoopsBuilder2d* implObject)
+        public unsafe LoopsBuilder2d(API.LoopsBuilder2d* implObject) : base(null)
         {
             try
             {

@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class Material : RenderResource
 	{
-		public unsafe Material(MatImpl* implObject)
+		public unsafe Material(MatImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try

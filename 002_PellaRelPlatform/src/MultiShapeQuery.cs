@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public MultiShapeQuery(API.MultiShapeQuery* implObject)
+        public MultiShapeQuery(API.MultiShapeQuery* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

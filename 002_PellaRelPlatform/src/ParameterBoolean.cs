@@ -5,7 +5,7 @@ namespace PellaRel.Platform
 {
     public class ParameterBoolean : ParameterValue
     {
-            public unsafe ParameterBoolean(global::PellaRel.API.ParameterBoolean* implObject)
+            public unsafe ParameterBoolean(global::PellaRel.API.ParameterBoolean* implObject) : base(null)
         {
             bool succeeded = false;
             try

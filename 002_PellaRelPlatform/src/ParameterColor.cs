@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class ParameterColor : ParameterValue
     {
-            public unsafe ParameterColor(global::PellaRel.API.ParameterColor* implObject)
+            public unsafe ParameterColor(global::PellaRel.API.ParameterColor* implObject) : base(null)
         {
             bool succeeded = false;
             try

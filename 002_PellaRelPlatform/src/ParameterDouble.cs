@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class ParameterDouble : ParameterValue
     {
-            public unsafe ParameterDouble(global::PellaRel.API.ParameterDouble* implObject)
+            public unsafe ParameterDouble(global::PellaRel.API.ParameterDouble* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -5,7 +5,7 @@ namespace PellaRel.Platform
 {
     public class ParameterInteger : ParameterValue
     {
-            public unsafe ParameterInteger(global::PellaRel.API.ParameterInteger* implObject)
+            public unsafe ParameterInteger(global::PellaRel.API.ParameterInteger* implObject) : base(null)
         {
             bool succeeded = false;
             try

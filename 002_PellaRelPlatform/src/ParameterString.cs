@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class ParameterString : ParameterValue
     {
-            public unsafe ParameterString(global::PellaRel.API.ParameterString* implObject)
+            public unsafe ParameterString(global::PellaRel.API.ParameterString* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class ParameterVector3 : ParameterValue
     {
-            public unsafe ParameterVector3(global::PellaRel.API.ParameterVector3* implObject)
+            public unsafe ParameterVector3(global::PellaRel.API.ParameterVector3* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class PhongMaterial : Material
 	{
-		public unsafe PhongMaterial(PhongMaterialImpl* implObject)
+		public unsafe PhongMaterial(PhongMaterialImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try

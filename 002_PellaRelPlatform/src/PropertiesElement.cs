@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class PropertiesElement : Element
     {
-            public unsafe PropertiesElement(global::PellaRel.API.PropertiesElement* implObject)
+            public unsafe PropertiesElement(global::PellaRel.API.PropertiesElement* implObject) : base(null)
         {
             bool succeeded = false;
             try

@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class RenderableEntity : Object
 	{
-		public unsafe RenderableEntity(RenderableEntityImpl* implObject)
+		public unsafe RenderableEntity(RenderableEntityImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try

@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class RenderableGeometry : RenderableEntity
 	{
-		public unsafe RenderableGeometry(RenderableGeometryImpl* implObject)
+		public unsafe RenderableGeometry(RenderableGeometryImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try

@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class RenderableGroupEntity : RenderableEntity
 	{
-		public unsafe RenderableGroupEntity(RenderableGroupEntityImpl* implObject)
+		public unsafe RenderableGroupEntity(RenderableGroupEntityImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try

@@ -5,7 +5,7 @@ namespace PellaRel.Platform
 {
     public partial class RenderableInstance : InstanceElement
     {
-            public unsafe RenderableInstance(global::PellaRel.API.RenderableInstance* implObject)
+            public unsafe RenderableInstance(global::PellaRel.API.RenderableInstance* implObject) : base(null)
         {
             bool succeeded = false;
             try

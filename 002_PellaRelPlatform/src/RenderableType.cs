@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public class RenderableType : TypeElement
     {
-            public unsafe RenderableType(global::PellaRel.API.RenderableType* implObject)
+            public unsafe RenderableType(global::PellaRel.API.RenderableType* implObject) : base(null)
         {
             bool succeeded = false;
             try

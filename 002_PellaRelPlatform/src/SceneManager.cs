@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class SceneManager : Object
 	{
-		public unsafe SceneManager(SceneManagerImpl* implObject)
+		public unsafe SceneManager(SceneManagerImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try
@@ -43,6 +43,11 @@ namespace PellaRel.Platform
 		public unsafe void ComputeBBox()
 		{
 			this.SceneManagerImpl_->ComputeBBox();
+		}
+
+		public unsafe void AddNode(SceneNode node)
+		{
+			this.SceneManagerImpl_->AddNode(node.GetImpl());
 		}
 
 		public unsafe void ClearNodes()

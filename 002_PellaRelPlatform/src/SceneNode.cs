@@ -10,7 +10,7 @@ namespace PellaRel.Platform
 	{
 		unsafe private PellaRel.API.SceneNode* SceneNodeImpl_ = null;
 			
-		unsafe public SceneNode(PellaRel.API.SceneNode* implObject)
+		unsafe public SceneNode(PellaRel.API.SceneNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -102,6 +102,21 @@ return (SceneNodeImpl_ == null);
 			int __result = PellaRel.Coin3D.Methods.SceneNode_GetRenderOrder(SceneNodeImpl_);
 			return __result;
 		}
+
+		unsafe public void SetId(ElementId id)
+		{
+			PellaRel.Coin3D.Methods.SceneNode_SetId(SceneNodeImpl_, id.AsInt());
+		}
+
+		unsafe public void SetLineStyle(LineStyle style)
+		{
+			PellaRel.Coin3D.Methods.SceneNode_SetLineStyle(SceneNodeImpl_, style.GetImpl());
+		}
+
+		unsafe public void SetFaceStyle(FaceStyle style)
+		{
+			PellaRel.Coin3D.Methods.SceneNode_SetFaceStyle(SceneNodeImpl_, style.GetImpl());
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)]  bool disposing)
 		{
@@ -126,7 +141,7 @@ return (SceneNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.GroupSceneNode* GroupSceneNodeImpl_ = null;
 			
-		unsafe public GroupSceneNode(PellaRel.API.GroupSceneNode* implObject)
+		unsafe public GroupSceneNode(PellaRel.API.GroupSceneNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -194,7 +209,7 @@ return (GroupSceneNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.EntitySceneNode* EntitySceneNodeImpl_ = null;
 			
-		unsafe public EntitySceneNode(PellaRel.API.EntitySceneNode* implObject)
+		unsafe public EntitySceneNode(PellaRel.API.EntitySceneNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -251,7 +266,7 @@ return (EntitySceneNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.CustomizedSceneNode* CustomizedSceneNodeImpl_ = null;
 			
-		unsafe public CustomizedSceneNode(PellaRel.API.CustomizedSceneNode* implObject)
+		unsafe public CustomizedSceneNode(PellaRel.API.CustomizedSceneNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -284,6 +299,11 @@ return (CustomizedSceneNodeImpl_ == null);
 			base.SetImpl((PellaRel.API.SceneNode *)impl);
 			CustomizedSceneNodeImpl_ = impl;
 		}
+
+		internal unsafe void SetImpl(IntPtr impl)
+		{
+			SetImpl((PellaRel.API.CustomizedSceneNode*)impl);
+		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)]  bool disposing)
 		{
@@ -308,7 +328,7 @@ return (CustomizedSceneNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.TextNode* TextNodeImpl_ = null;
 			
-		unsafe public TextNode(PellaRel.API.TextNode* implObject)
+		unsafe public TextNode(PellaRel.API.TextNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -365,7 +385,7 @@ return (TextNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.ImageNode* ImageNodeImpl_ = null;
 			
-		unsafe public ImageNode(PellaRel.API.ImageNode* implObject)
+		unsafe public ImageNode(PellaRel.API.ImageNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -444,7 +464,7 @@ return (ImageNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.PointNode* PointNodeImpl_ = null;
 			
-		unsafe public PointNode(PellaRel.API.PointNode* implObject)
+		unsafe public PointNode(PellaRel.API.PointNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -506,7 +526,7 @@ return (PointNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.LineNode* LineNodeImpl_ = null;
 			
-		unsafe public LineNode(PellaRel.API.LineNode* implObject)
+		unsafe public LineNode(PellaRel.API.LineNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -568,7 +588,7 @@ return (LineNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.GridNode* GridNodeImpl_ = null;
 			
-		unsafe public GridNode(PellaRel.API.GridNode* implObject)
+		unsafe public GridNode(PellaRel.API.GridNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -635,7 +655,7 @@ return (GridNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.RectangleGridNode* RectangleGridNodeImpl_ = null;
 			
-		unsafe public RectangleGridNode(PellaRel.API.RectangleGridNode* implObject)
+		unsafe public RectangleGridNode(PellaRel.API.RectangleGridNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -692,7 +712,7 @@ return (RectangleGridNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.PointCloudNode* PointCloudNodeImpl_ = null;
 			
-		unsafe public PointCloudNode(PellaRel.API.PointCloudNode* implObject)
+		unsafe public PointCloudNode(PellaRel.API.PointCloudNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -754,7 +774,7 @@ return (PointCloudNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.ScreenWidget* ScreenWidgetImpl_ = null;
 			
-		unsafe public ScreenWidget(PellaRel.API.ScreenWidget* implObject)
+		unsafe public ScreenWidget(PellaRel.API.ScreenWidget* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -822,7 +842,7 @@ return (ScreenWidgetImpl_ == null);
 	{
 		unsafe private PellaRel.API.AxesWidget* AxesWidgetImpl_ = null;
 			
-		unsafe public AxesWidget(PellaRel.API.AxesWidget* implObject)
+		unsafe public AxesWidget(PellaRel.API.AxesWidget* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -894,7 +914,7 @@ return (AxesWidgetImpl_ == null);
 	{
 		unsafe private PellaRel.API.ArrowWidget* ArrowWidgetImpl_ = null;
 			
-		unsafe public ArrowWidget(PellaRel.API.ArrowWidget* implObject)
+		unsafe public ArrowWidget(PellaRel.API.ArrowWidget* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -951,7 +971,7 @@ return (ArrowWidgetImpl_ == null);
 	{
 		unsafe private PellaRel.API.Text3dNode* Text3dNodeImpl_ = null;
 			
-		unsafe public Text3dNode(PellaRel.API.Text3dNode* implObject)
+		unsafe public Text3dNode(PellaRel.API.Text3dNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -1047,7 +1067,7 @@ return (Text3dNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.GridHeadNode* GridHeadNodeImpl_ = null;
 			
-		unsafe public GridHeadNode(PellaRel.API.GridHeadNode* implObject)
+		unsafe public GridHeadNode(PellaRel.API.GridHeadNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 
@@ -1120,7 +1140,7 @@ return (GridHeadNodeImpl_ == null);
 	{
 		unsafe private PellaRel.API.GridLineNode* GridLineNodeImpl_ = null;
 			
-		unsafe public GridLineNode(PellaRel.API.GridLineNode* implObject)
+		unsafe public GridLineNode(PellaRel.API.GridLineNode* implObject) : base(null)
 		{
 			bool __success = false;
 			try 

@@ -11,7 +11,7 @@ namespace PellaRel.Platform
     {
         // Constructors
 
-        unsafe public ScriptElement(PellaRel.API.ScriptElement* implObject)
+        unsafe public ScriptElement(PellaRel.API.ScriptElement* implObject) : base(null)
         {
             bool hasReturned = false;
             try

@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SelectedElementQuery(API.SelectedElementQuery* implObject)
+        public SelectedElementQuery(API.SelectedElementQuery* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SelectedEntityQuery(API.SelectedEntityQuery* implObject)
+        public SelectedEntityQuery(API.SelectedEntityQuery* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

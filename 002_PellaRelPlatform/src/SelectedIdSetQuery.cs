@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SelectedIdSetQuery(API.SelectedIdSetQuery* implObject)
+        public SelectedIdSetQuery(API.SelectedIdSetQuery* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SelectedShapeQuery(API.SelectedShapeQuery* implObject)
+        public SelectedShapeQuery(API.SelectedShapeQuery* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

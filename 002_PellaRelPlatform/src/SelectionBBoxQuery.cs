@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SelectionBBoxQuery(API.SelectionBBoxQuery* implObject)
+        public SelectionBBoxQuery(API.SelectionBBoxQuery* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

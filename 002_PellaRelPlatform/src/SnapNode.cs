@@ -13,7 +13,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SnapNode(API.SnapNode* implObject)
+        public SnapNode(API.SnapNode* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

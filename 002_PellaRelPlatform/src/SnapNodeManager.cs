@@ -15,7 +15,7 @@ namespace PellaRel.Platform
         /// </summary>
         /// <param name="implObject">native object.</param>
 		[SecuritySafeCritical]
-        public SnapNodeManager(API.SnapNodeManager* implObject)
+        public SnapNodeManager(API.SnapNodeManager* implObject) : base(null)
         {
             bool isManuSucceeded = false;
 			try

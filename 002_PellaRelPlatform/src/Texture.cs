@@ -7,7 +7,7 @@ namespace PellaRel.Platform
 
 	public class Texture : RenderResource
 	{
-		public unsafe Texture(TextureImpl* implObject)
+		public unsafe Texture(TextureImpl* implObject) : base(null)
 		{
 			bool flag = false;
 			try

@@ -9,7 +9,7 @@ namespace PellaRel.Platform
         /// If SetImpl throws, the finally block disposes the partly built wrapper so the native
         /// object is not left without an owner.
         /// </summary>
-        public TransformAnimator(IntPtr implObject)
+        public unsafe TransformAnimator(IntPtr implObject) : base(null)
         {
             bool ok = false;
             try

@@ -4,7 +4,7 @@ namespace PellaRel.Platform
 {
     public partial class TypeElement : PropertiesElement
     {
-            public unsafe TypeElement(global::PellaRel.API.TypeElement* implObject)
+            public unsafe TypeElement(global::PellaRel.API.TypeElement* implObject) : base(null)
         {
             bool succeeded = false;
             try

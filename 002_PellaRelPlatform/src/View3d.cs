@@ -8,7 +8,7 @@ public class View3d : View
 {
     private unsafe API.View3d* View3dImpl_;
 
-    public unsafe View3d(API.View3d* implObject)
+    public unsafe View3d(API.View3d* implObject) : base(null)
     {
         bool flag = false;
         try

@@ -498,6 +498,10 @@ namespace PellaRel.Platform
         {
             API.Raw.RenderStyle_SetColor(RenderStyleImpl_, r, g, b);            
         }
+        public void SetColor(ColorValue clr)
+        {
+            SetColor((Int32)(clr.R * 255), (Int32)(clr.G * 255), (Int32)(clr.B * 255));
+        }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
         {
@@ -533,6 +537,10 @@ namespace PellaRel.Platform
                     base.Dispose(true);
                 }
             }
+        }
+
+        unsafe public LineStyle() : this(API.Raw.LineStyle_new())
+        {
         }
 
         private void LineStyle_0()
@@ -604,6 +612,10 @@ namespace PellaRel.Platform
                     base.Dispose(true);
                 }
             }
+        }
+
+        unsafe public FaceStyle() : this(API.Raw.FaceStyle_new())
+        {
         }
 
         private void FaceStyle_0()
