@@ -169,7 +169,7 @@ namespace PellaRel.Platform
     {
         internal static double Deflection() { return Store.Get<double>(null, "Deflection"); }
         internal static void SetDeflection(double p0) { Store.Set(null, "Deflection", p0); }
-        internal static API.SceneNode* ToEntityNode(API.TopoShape* p0, float p1) { return (API.SceneNode*)Store.Get<IntPtr>(p0, "ToEntityNode"); }
+        internal static API.SceneNode* ToEntityNode(API.TopoShape* p0, float p1) { void* node = Store.New(null); Store.Set(node, "Shape", (IntPtr)p0); Store.Set(node, "Tolerance", p1); return (API.SceneNode*)node; }
     }
 }
 
@@ -178,12 +178,12 @@ namespace PellaRel.API
     internal static unsafe class Raw
     {
         internal static bool FaceStyle_IsTransparent(API.FaceStyle* p0) { return Store.Get<bool>(p0, "Transparent"); }
-        internal static API.FaceStyle* FaceStyle_new() { return (API.FaceStyle*)Store.Get<IntPtr>(null, "new"); }
+        internal static API.FaceStyle* FaceStyle_new() { return (API.FaceStyle*)Store.New(null); }
         internal static void FaceStyle_SetTransparent(API.FaceStyle* p0, bool p1) { Store.Set(p0, "Transparent", p1); }
         internal static float LineStyle_GetLineWidth(API.LineStyle* p0) { return Store.Get<float>(p0, "LineWidth"); }
         internal static float LineStyle_GetPatternFactor(API.LineStyle* p0) { return Store.Get<float>(p0, "PatternFactor"); }
         internal static int LineStyle_GetPatternStyle(API.LineStyle* p0) { return Store.Get<int>(p0, "PatternStyle"); }
-        internal static API.LineStyle* LineStyle_new() { return (API.LineStyle*)Store.Get<IntPtr>(null, "new"); }
+        internal static API.LineStyle* LineStyle_new() { return (API.LineStyle*)Store.New(null); }
         internal static void LineStyle_SetPatternStyle(API.LineStyle* p0, int p1) { Store.Set(p0, "PatternStyle", p1); }
         internal static float PointStyle_GetPointSize(API.PointStyle* p0) { return Store.Get<float>(p0, "PointSize"); }
         internal static void RenderStyle_SetColor(API.RenderStyle* p0, int p1, int p2, int p3) { Store.Set(p0, "Color", (p1, p2, p3)); }
