@@ -274,10 +274,10 @@ internal unsafe partial class Module1
     internal static int cxk(API.Font* p0) { return Store.Get<int>(p0, "CharHeight"); }
     internal static void cxl(API.Font* p0, int p1) { Store.Set(p0, "CharWdith", p1); }
     internal static int cxm(API.Font* p0) { return Store.Get<int>(p0, "CharWdith"); }
-    internal static float cxs(API.FontDecomposer* p0) { return Store.Get<float>(p0, "cxs"); }
-    internal static float cxt(API.FontDecomposer* p0) { return Store.Get<float>(p0, "cxt"); }
-    internal static float cxu(API.FontDecomposer* p0) { return Store.Get<float>(p0, "cxu"); }
-    internal static float cxv(API.FontDecomposer* p0) { return Store.Get<float>(p0, "cxv"); }
+    internal static float cxs(API.FontDecomposer* p0) { return Store.Get<float>(p0, "VerticalAdvance"); }
+    internal static float cxt(API.FontDecomposer* p0) { return Store.Get<float>(p0, "HorizontalAdvance"); }
+    internal static float cxu(API.FontDecomposer* p0) { return Store.Get<float>(p0, "Height"); }
+    internal static float cxv(API.FontDecomposer* p0) { return Store.Get<float>(p0, "Width"); }
     internal static bool dbt(API.PickHelper* p0, int p1, int p2) { return Store.Get<bool>(p0, "Pick"); }
     internal static void dbv(API.PickHelper* p0, int p1) { Store.Set(p0, "PickFlags", p1); }
     internal static int dct(API.Element* p0) { return Store.Get<int>(p0, "Id"); }
