@@ -71,7 +71,7 @@ namespace PellaRel.Platform
 	}
 	public partial class EdgeClassifier
 	{
-		private unsafe void _Destroy() { EdgeClassifierImpl_ = System.IntPtr.Zero; }
+		private unsafe void _Destroy() { EdgeClassifierImpl_ = IntPtr.Zero; }
 	}
 	public partial class Element
 	{
@@ -83,15 +83,15 @@ namespace PellaRel.Platform
 	}
 	public partial class Entity
 	{
-		private unsafe void _Destroy() { EntityImpl_ = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); }
+		private unsafe void _Destroy() { EntityImpl_ = new HandleRef(null, IntPtr.Zero); }
 	}
 	public partial class EntityGroup
 	{
-		private unsafe void _Destroy() { EntityGroupImpl_ = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); }
+		private unsafe void _Destroy() { EntityGroupImpl_ = new HandleRef(null, IntPtr.Zero); }
 	}
 	public partial class EventListener
 	{
-		private unsafe void _Destroy() { EventListenerImpl_ = System.IntPtr.Zero; }
+		private unsafe void _Destroy() { EventListenerImpl_ = IntPtr.Zero; }
 	}
 	public partial class Font
 	{
@@ -187,11 +187,11 @@ namespace PellaRel.Platform
 	}
 	public partial class PrincipalProps
 	{
-		private unsafe void _Destroy() { PrincipalPropsImpl_ = System.IntPtr.Zero; }
+		private unsafe void _Destroy() { PrincipalPropsImpl_ = IntPtr.Zero; }
 	}
 	public partial class QuerySelectionContext
 	{
-		private unsafe void _Destroy() { QuerySelectionContextImpl_ = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero); }
+		private unsafe void _Destroy() { QuerySelectionContextImpl_ = new HandleRef(null, IntPtr.Zero); }
 	}
 	public partial class RenderTarget
 	{
@@ -243,7 +243,7 @@ namespace PellaRel.Platform
 	}
 	public partial class SharedEdgeShape
 	{
-		private unsafe void _Destroy() { SharedEdgeShapeImpl_ = System.IntPtr.Zero; }
+		private unsafe void _Destroy() { SharedEdgeShapeImpl_ = IntPtr.Zero; }
 	}
 	public partial class TestCase
 	{
@@ -283,7 +283,7 @@ namespace PellaRel.Platform
 	}
 	public partial class TopoShapeHistory
 	{
-		private unsafe void _Destroy() { TopoShapeHistoryImpl_ = System.IntPtr.Zero; }
+		private unsafe void _Destroy() { TopoShapeHistoryImpl_ = IntPtr.Zero; }
 	}
 	public partial class TopoShapeProperty
 	{
@@ -318,7 +318,7 @@ namespace PellaRel.Platform
 	}
 	public partial class WireClassifier
 	{
-		private unsafe void _Destroy() { WireClassifierImpl_ = System.IntPtr.Zero; }
+		private unsafe void _Destroy() { WireClassifierImpl_ = IntPtr.Zero; }
 	}
 	public partial class WireConnectorByFace
 	{

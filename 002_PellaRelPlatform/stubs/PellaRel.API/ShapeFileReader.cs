@@ -13,8 +13,8 @@ namespace PellaRel.Platform
 
         private static readonly ColorValue[] IgesColors =
         {
-            new ColorValue(0f, 0f, 0f), new ColorValue(1f, 0f, 0f), new ColorValue(0f, 1f, 0f), new ColorValue(0f, 0f, 1f),
-            new ColorValue(1f, 1f, 0f), new ColorValue(1f, 0f, 1f), new ColorValue(0f, 1f, 1f), new ColorValue(1f, 1f, 1f),
+            ColorValue.BLACK, ColorValue.RED, ColorValue.GREEN, ColorValue.BLUE,
+            new ColorValue(1f, 1f, 0f), new ColorValue(1f, 0f, 1f), new ColorValue(0f, 1f, 1f), ColorValue.WHITE,
         };
 
         public static void* Find(string format)
