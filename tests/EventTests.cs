@@ -53,6 +53,8 @@ namespace PellaRel.Tests
 
             Assert.Equal(new[] { true, false, false }, listener.Selections);
             Assert.Equal(new[] { 30.0, 40.0, 0.0 }, new[] { listener.Positions[0].X, listener.Positions[0].Y, listener.Positions[0].Z });
+            view.OnMouseMove(new InputEvent());
+            Assert.Equal(new[] { 0.0, 0.0 }, new[] { listener.Positions[1].X, listener.Positions[1].Y });
             Assert.Empty(disposed.Selections);
             Assert.Empty(disposed.Positions);
             listener.Dispose();
@@ -68,6 +70,7 @@ namespace PellaRel.Tests
 
             editor.Exit(0);
             Assert.Equal(1, editor.Exits);
+            new CustomEditor((Native.CustomEditor*)Store.New(null)).Exit(0);
         }
 
         [Fact]

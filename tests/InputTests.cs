@@ -42,6 +42,9 @@ namespace PellaRel.Tests
 
             ViewUtility.OnKeyDownEvent(view, new KeyEventArgs(Keys.A), Keys.None);
             Assert.Equal((int)Keys.A, Store.Get<int>(Received("OnKeyDown"), "Key"));
+            Assert.False(new InputEvent((PellaRel.API.InputEvent*)Received("OnKeyDown")).IsKeyESC());
+            ViewUtility.OnKeyDownEvent(view, new KeyEventArgs(Keys.Escape), Keys.None);
+            Assert.True(new InputEvent((PellaRel.API.InputEvent*)Received("OnKeyDown")).IsKeyESC());
             ViewUtility.OnKeyUpEvent(view, new KeyEventArgs(Keys.B), Keys.None);
             Assert.Equal((int)Keys.B, Store.Get<int>(Received("OnKeyUp"), "Key"));
             ViewUtility.OnKeyPressEvent(view, new KeyPressEventArgs('x'), Keys.None);

@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using PellaRel.Exchange;
 using PellaRel.Platform;
 using Xunit;
 using Native = PellaRel.API;
@@ -10,6 +14,25 @@ namespace PellaRel.Tests
     public unsafe class WrapperJobTests
     {
         private static T* New<T>() where T : unmanaged { return (T*)Store.New(null); }
+
+        private class ShapeCollector : TopoShapeReaderContext
+        {
+            public TopoShape Edge, Face;
+            public override void OnEdge(TopoShape shape) { Edge = shape; }
+            public override void OnFace(TopoShape shape) { Face = shape; }
+        }
+
+        // Runs each event loop as a host would, until the engine exits it, and answers the exit code.
+        private class LoopListener : EventListener
+        {
+            private readonly Dictionary<int, int> exits = new Dictionary<int, int>();
+            public override void OnExitLoopEvent(int loopId, int code) { exits[loopId] = code; }
+            public override int OnExecuteEventLoop(int loopId)
+            {
+                SpinWait.SpinUntil(() => exits.ContainsKey(loopId), 5000);
+                return exits[loopId];
+            }
+        }
 
         [Fact]
         public void J5_RendererAndCameraCallsReachTheEngine()
@@ -100,7 +123,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J9_EntityGroupCountsItsShapesAndGoesToAnEntityType()
+        public void J9_EntityGroupCountsItsShapesAndGeometryFollowsTheShapesKind()
         {
             EntityGroup group = new EntityGroup((IntPtr)Store.New(null));
             Assert.Equal(0, group.AddTopoShape(new TopoShape(New<Native.TopoShape>())));
@@ -114,6 +137,17 @@ namespace PellaRel.Tests
 
             group.Clear();
             Assert.Equal(0, group.Size());
+
+            string path = System.IO.Path.GetTempFileName();
+            File.WriteAllText(path, "0\nSECTION\n2\nENTITIES\n0\nLINE\n8\n0\n0\n3DFACE\n8\n0\n0\nENDSEC\n0\nEOF\n");
+            ShapeCollector shapes = new ShapeCollector();
+            Assert.True(new DxfReader().Read(path, shapes, false));
+            File.Delete(path);
+            GeomeCurve curve = new GeomeCurve(New<Native.GeomeCurve>());
+            Assert.True(curve.Initialize(shapes.Edge) && curve.IsValidGeomey());
+            GeomeSurface surface = new GeomeSurface(New<Native.GeomeSurface>());
+            Assert.False(surface.Initialize(shapes.Edge) || surface.IsValidGeomey());
+            Assert.True(surface.Initialize(shapes.Face) && surface.IsValidGeomey());
         }
 
         [Fact]
@@ -129,9 +163,14 @@ namespace PellaRel.Tests
         [Fact]
         public void J11_ApplicationLoopAndUiCommandsReachTheEngine()
         {
-            Native.Application* a = New<Native.Application>();
-            new Application(a).ExitEventLoop(3, true);
-            Assert.Equal((3, true), Store.Get<(int, bool)>(a, "ExitEventLoop"));
+            Application application = new Application(New<Native.Application>());
+            LoopListener host = new LoopListener();
+            Assert.True(application.Initialize());
+            application.ExitEventLoop(3, true);
+            Assert.True(application.WaitForEventLoop(3));
+            application.ExitEventLoop(4, false);
+            Assert.False(application.WaitForEventLoop(4));
+            host.Dispose();
 
             UiCommand command = new UiCommand(New<Native.UiCommand>());
             command.SetCheckable(true);

@@ -65,6 +65,14 @@ namespace PellaRel.API
 
         public static object Owner(void* p) { return Of(p).Owner; }
 
+        /// <summary>Geometry taken from a shape is valid when the shape is of one of the given kinds.</summary>
+        public static bool Initialize(void* geometry, void* shape, params EnumTopoShapeType[] kinds)
+        {
+            bool valid = Array.IndexOf(kinds, (EnumTopoShapeType)Get<int>(shape, "ShapeType")) >= 0;
+            Set(geometry, "ValidGeomey", valid);
+            return valid;
+        }
+
         public static List<T> Owners<T>()
         {
             List<T> found = new List<T>();
@@ -89,6 +97,21 @@ namespace PellaRel.API
             foreach (EventListener l in Listeners())
                 l.OnSelectionChanged(new PellaRel.Platform.SelectionChangeArgs(args));
             Store.Delete(args);
+        }
+
+        /// <summary>The host runs the loop; it is done when a listener ends it with a nonzero code.</summary>
+        public static bool WaitForEventLoop(int loopId)
+        {
+            bool done = false;
+            foreach (EventListener l in Listeners())
+                done |= l.OnExecuteEventLoop(loopId) != 0;
+            return done;
+        }
+
+        public static void ExitEventLoop(int loopId, bool done)
+        {
+            foreach (EventListener l in Listeners())
+                l.OnExitLoopEvent(loopId, done ? 1 : 0);
         }
 
         public static void MousePositionChanged(Vector3 worldPos)

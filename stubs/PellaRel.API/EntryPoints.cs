@@ -11,9 +11,9 @@ namespace PellaRel.Platform
     {
         internal static void* @new(uint p0) { return Store.New(null); }
         internal static void Application_Destroy(API.Application* p0) { Store.Set(p0, "Destroy", true); }
-        internal static void Application_ExitEventLoop(API.Application* p0, int p1, bool p2) { Store.Set(p0, "ExitEventLoop", (p1, p2)); }
-        internal static bool Application_Initialize(API.Application* p0) { return Store.Get<bool>(p0, "Initialize"); }
-        internal static bool Application_WaitForEventLoop(API.Application* p0, int p1) { return Store.Get<bool>(p0, "WaitForEventLoop"); }
+        internal static void Application_ExitEventLoop(API.Application* p0, int p1, bool p2) { Store.Set(p0, "ExitEventLoop", (p1, p2)); Events.ExitEventLoop(p1, p2); }
+        internal static bool Application_Initialize(API.Application* p0) { return true; }
+        internal static bool Application_WaitForEventLoop(API.Application* p0, int p1) { return Events.WaitForEventLoop(p1); }
         internal static AABox AssetType_GetAssetBBox(API.AssetType* p0) { return Store.Get<AABox>(p0, "AssetBBox"); }
         internal static string AssetType_GetAssetType(API.AssetType* p0) { return Store.Get<string>(p0, "AssetType"); }
         internal static string AssetType_GetAssetURI(API.AssetType* p0) { return Store.Get<string>(p0, "AssetURI"); }
@@ -23,8 +23,8 @@ namespace PellaRel.Platform
         internal static double BrepTools_EdgeLength(API.TopoShapeProperty* p0) { return Store.Get<double>(p0, "EdgeLength"); }
         internal static double BrepTools_SolidVolume(API.TopoShapeProperty* p0) { return Store.Get<double>(p0, "SolidVolume"); }
         internal static double BrepTools_SurfaceArea(API.TopoShapeProperty* p0) { return Store.Get<double>(p0, "SurfaceArea"); }
-        internal static bool CommandContext_WaitForEventLoop(API.CommandContext* p0, int p1) { return Store.Get<bool>(p0, "WaitForEventLoop"); }
-        internal static void CustomEditor_Exit(API.CustomEditor* p0, int p1) { Store.Set(p0, "Exit", p1); ((CustomEditor)Store.Owner(p0)).OnExitEvent(); }
+        internal static bool CommandContext_WaitForEventLoop(API.CommandContext* p0, int p1) { return Events.WaitForEventLoop(p1); }
+        internal static void CustomEditor_Exit(API.CustomEditor* p0, int p1) { Store.Set(p0, "Exit", p1); (Store.Owner(p0) as CustomEditor)?.OnExitEvent(); }
         internal static void CustomEditor_RemoveAllTempNodes(API.CustomEditor* p0) { Store.Children(p0).Clear(); }
         internal static API.CustomEditorBridge* CustomEditorBridge_ctor(API.CustomEditorBridge* p0, CustomEditor p1) { Store.SetOwner(p0, p1); return p0; }
         internal static void delete(void* p0) { Store.Delete(p0); }
@@ -37,7 +37,7 @@ namespace PellaRel.Platform
         internal static int GeomeCurve_Continuity(API.GeomeCurve* p0) { return Store.Get<int>(p0, "Continuity"); }
         internal static float GeomeCurve_FirstParameter(API.GeomeCurve* p0) { return Store.Get<float>(p0, "FirstParameter"); }
         internal static int GeomeCurve_GetType(API.GeomeCurve* p0) { return Store.Get<int>(p0, "Type"); }
-        internal static bool GeomeCurve_Initialize(API.GeomeCurve* p0, API.TopoShape* p1) { return Store.Get<bool>(p0, "Initialize"); }
+        internal static bool GeomeCurve_Initialize(API.GeomeCurve* p0, API.TopoShape* p1) { return Store.Initialize(p0, p1, EnumTopoShapeType.Topo_EDGE, EnumTopoShapeType.Topo_WIRE); }
         internal static bool GeomeCurve_Is3DCurve(API.GeomeCurve* p0) { return Store.Get<bool>(p0, "Is3DCurve"); }
         internal static bool GeomeCurve_IsClosed(API.GeomeCurve* p0) { return Store.Get<bool>(p0, "Closed"); }
         internal static bool GeomeCurve_IsCurveOnSurface(API.GeomeCurve* p0) { return Store.Get<bool>(p0, "CurveOnSurface"); }
@@ -49,7 +49,7 @@ namespace PellaRel.Platform
         internal static float GeomeSurface_FirstUParameter(API.GeomeSurface* p0) { return Store.Get<float>(p0, "FirstUParameter"); }
         internal static float GeomeSurface_FirstVParameter(API.GeomeSurface* p0) { return Store.Get<float>(p0, "FirstVParameter"); }
         internal static int GeomeSurface_GetType(API.GeomeSurface* p0) { return Store.Get<int>(p0, "Type"); }
-        internal static bool GeomeSurface_Initialize(API.GeomeSurface* p0, API.TopoShape* p1) { return Store.Get<bool>(p0, "Initialize"); }
+        internal static bool GeomeSurface_Initialize(API.GeomeSurface* p0, API.TopoShape* p1) { return Store.Initialize(p0, p1, EnumTopoShapeType.Topo_FACE); }
         internal static bool GeomeSurface_IsUClosed(API.GeomeSurface* p0) { return Store.Get<bool>(p0, "UClosed"); }
         internal static bool GeomeSurface_IsUPeriodic(API.GeomeSurface* p0) { return Store.Get<bool>(p0, "UPeriodic"); }
         internal static bool GeomeSurface_IsValidGeomey(API.GeomeSurface* p0) { return Store.Get<bool>(p0, "ValidGeomey"); }
@@ -78,12 +78,12 @@ namespace PellaRel.Platform
         internal static int InputEvent_GetKey(API.InputEvent* p0) { return Store.Get<int>(p0, "Key"); }
         internal static bool InputEvent_IsAltKeyDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "AltKeyDown"); }
         internal static bool InputEvent_IsCtrlKeyDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "CtrlKeyDown"); }
-        internal static bool InputEvent_IsKeyESC(API.InputEvent* p0) { return Store.Get<bool>(p0, "KeyESC"); }
+        internal static bool InputEvent_IsKeyESC(API.InputEvent* p0) { return Store.Get<int>(p0, "Key") == 27; }
         internal static bool InputEvent_IsLButtonDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "LButtonDown"); }
         internal static bool InputEvent_IsMButtonDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "MButtonDown"); }
         internal static bool InputEvent_IsRButtonDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "RButtonDown"); }
         internal static bool InputEvent_IsShiftKeyDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "ShiftKeyDown"); }
-        internal static bool InputEvent_IsTableKeyDown(API.InputEvent* p0) { return Store.Get<bool>(p0, "TableKeyDown"); }
+        internal static bool InputEvent_IsTableKeyDown(API.InputEvent* p0) { return Store.Get<int>(p0, "Key") == 9; }
         internal static API.InputEvent* InputEvent_new() { return (API.InputEvent*)Store.New(null); }
         internal static void InputEvent_SetAltKeyDown(API.InputEvent* p0) { Store.Set(p0, "AltKeyDown", true); }
         internal static void InputEvent_SetCtrlKeyDown(API.InputEvent* p0) { Store.Set(p0, "CtrlKeyDown", true); }
@@ -133,7 +133,7 @@ namespace PellaRel.Platform
         internal static void View_OnLButtonUp(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnLButtonUp", (IntPtr)p1); }
         internal static void View_OnMButtonDown(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnMButtonDown", (IntPtr)p1); }
         internal static void View_OnMButtonUp(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnMButtonUp", (IntPtr)p1); }
-        internal static void View_OnMouseMove(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnMouseMove", (IntPtr)p1); Vector2 pos = Store.Get<Vector2>(p1, "MousePosition"); Events.MousePositionChanged(new Vector3(pos.X, pos.Y, 0)); }
+        internal static void View_OnMouseMove(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnMouseMove", (IntPtr)p1); Vector2 pos = Store.Get<Vector2>(p1, "MousePosition") ?? new Vector2(); Events.MousePositionChanged(new Vector3(pos.X, pos.Y, 0)); }
         internal static void View_OnMouseWheel(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnMouseWheel", (IntPtr)p1); }
         internal static void View_OnRButtonDown(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnRButtonDown", (IntPtr)p1); }
         internal static void View_OnRButtonUp(API.View* p0, API.InputEvent* p1) { Store.Set(p0, "OnRButtonUp", (IntPtr)p1); }
@@ -204,7 +204,7 @@ namespace PellaRel.API
     internal static unsafe class Platform
     {
         internal static void DocumentMetadata_SetVersion(API.DocumentMetadata* p0, double p1) { Store.Set(p0, "Version", p1); }
-        internal static bool GeomeBase_Initialize(API.GeomeBase* p0, API.TopoShape* p1) { return Store.Get<bool>(p0, "Initialize"); }
+        internal static bool GeomeBase_Initialize(API.GeomeBase* p0, API.TopoShape* p1) { return Store.Initialize(p0, p1, EnumTopoShapeType.Topo_EDGE, EnumTopoShapeType.Topo_WIRE, EnumTopoShapeType.Topo_FACE); }
         internal static bool GeomeBase_IsValidGeomey(API.GeomeBase* p0) { return Store.Get<bool>(p0, "ValidGeomey"); }
         internal static int ParameterUI_GetIndex(API.ParameterUI* p0) { return Store.Get<int>(p0, "Index"); }
         internal static bool ParameterUI_IsGroup(API.ParameterUI* p0) { return Store.Get<bool>(p0, "Group"); }
