@@ -24,11 +24,17 @@ namespace PellaRel.Tests
         public void ElementIdArithmeticComparesAndParses()
         {
             ElementId id = ElementId.Parse("41");
-            id++;
+            ElementId alias = id;
+            Assert.Equal(41, (id++).AsInt());
             Assert.Equal(42, id.AsInt());
+            Assert.Equal(41, alias.AsInt());
             Assert.True(id + 3 == new ElementId(45));
+            Assert.Equal(42, id.AsInt());
             Assert.True(new ElementId(1) < new ElementId(2));
+            Assert.Equal(-1, (ElementId.InvalidId - 1).AsInt());
             Assert.False(ElementId.InvalidId.IsValid());
+            Assert.False(id == null);
+            Assert.True(id != null);
         }
 
         [Fact]

@@ -119,32 +119,30 @@ namespace PellaRel.Platform
         }
         public static ElementId operator ++(ElementId lhv)
         {
-            lhv.m_Value++;
-            return lhv;
+            return new ElementId(lhv.m_Value + 1);
         }
         public static ElementId operator --(ElementId lhv)
         {
-            lhv.m_Value--;
-            return lhv;
+            return new ElementId(lhv.m_Value - 1);
         }
         public static ElementId operator +(ElementId lhv, int val)
         {
-            lhv.m_Value = lhv.m_Value + val;
-            return lhv;
+            return new ElementId(lhv.m_Value + val);
         }
         public static ElementId operator -(ElementId lhv, int val)
         {
-            lhv.m_Value = lhv.m_Value - val;
-            return lhv;
+            return new ElementId(lhv.m_Value - val);
         }
 
         public static bool operator ==(ElementId lhv, ElementId rhv)
         {
+            if ((object)lhv == null || (object)rhv == null)
+                return (object)lhv == (object)rhv;
             return lhv.m_Value == rhv.m_Value;
         }
         public static bool operator !=(ElementId lhv, ElementId rhv)
         {
-            return lhv.m_Value != rhv.m_Value;
+            return !(lhv == rhv);
         }
 
         // compare

@@ -659,7 +659,7 @@ internal partial class Module1
                         }
                         catch (OutOfMemoryException)
                         {
-                            IntPtr intPtr = new IntPtr((int)(*__pexit_list_size * 4U + 8U));
+                            IntPtr intPtr = new IntPtr((int)(*__pexit_list_size * 4U + 16U));
                             IntPtr intPtr2 = new IntPtr((void*)ptr3);
                             IntPtr intPtr3 = Marshal.ReAllocHGlobal(intPtr2, intPtr);
                             ptr2 = (delegate*<void>*)((byte*)intPtr3.ToPointer() + num2);

@@ -54,9 +54,9 @@ public class ColorValue
 {
 	public ColorValue(int r, int g, int b) 
     {
-        _r = r * (1.0f / 256.0f);
-        _g = g * (1.0f / 256.0f);
-        _b = b * (1.0f / 256.0f);
+        _r = r * (1.0f / 255.0f);
+        _g = g * (1.0f / 255.0f);
+        _b = b * (1.0f / 255.0f);
         _a = 1.0f;
     }
     public ColorValue(float r, float g, float b) 
