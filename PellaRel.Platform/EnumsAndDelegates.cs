@@ -1,91 +1,37 @@
-using System;
-using System.Collections;
-using System.Runtime.CompilerServices;
-using System.Runtime.ConstrainedExecution;
-using System.Security;
-using System.Threading;
-using CrtImplementationDetails;
-namespace CrtImplementationDetails
-{
-    internal class ModuleUninitializer : Stack
-    {
-        [SecuritySafeCritical]
-        internal void AddHandler(EventHandler handler)
-        {
-            bool lockTaken = false;
-            RuntimeHelpers.PrepareConstrainedRegions();
-            try
-            {
-                Monitor.Enter(@lock, ref lockTaken);
-                RuntimeHelpers.PrepareDelegate(handler);
-                Push(handler);
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(@lock);
-                }
-            }
-        }
-
-        [SecurityCritical]
-        static ModuleUninitializer()
-        {
-            @lock = new object();
-            _ModuleUninitializer = new ModuleUninitializer();
-        }
-
-        private static object @lock;
-        internal static ModuleUninitializer _ModuleUninitializer;
-
-        [SecuritySafeCritical]
-        private ModuleUninitializer()
-        {
-            EventHandler eventHandler = new EventHandler(SingletonDomainUnload);
-            AppDomain.CurrentDomain.DomainUnload += eventHandler;
-            AppDomain.CurrentDomain.ProcessExit += eventHandler;
-        }
-
-        [SecurityCritical]
-        [PrePrepareMethod]
-        private void SingletonDomainUnload(object source, EventArgs arguments)
-        {
-            bool lockTaken = false;
-            RuntimeHelpers.PrepareConstrainedRegions();
-            try
-            {
-                Monitor.Enter(@lock, ref lockTaken);
-                IEnumerator enumerator = GetEnumerator();
-                try
-                {
-                    while (enumerator.MoveNext())
-                    {
-                        ((EventHandler)enumerator.Current)(source, arguments);
-                    }
-                }
-                finally
-                {
-                    IDisposable disposable = enumerator as IDisposable;
-                    if (disposable != null)
-                    {
-                        disposable.Dispose();
-                    }
-                }
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(@lock);
-                }
-            }
-        }
-    }
-}
-
 namespace PellaRel.Platform
 {
+    using PellaRel.Foundation;
+
+    /// <summary>
+    /// Lower values are the enclosing kinds, from compound at 0 to vertex at 7, so numeric
+    /// comparisons follow containment; sbyte keeps each value one byte.
+    /// </summary>
+    public enum EnShapeType : sbyte
+    {
+        Topo_SHAPE = 8,
+        Topo_VERTEX = 7,
+        Topo_EDGE = 6,
+        Topo_WIRE = 5,
+        Topo_FACE = 4,
+        Topo_SHELL = 3,
+        Topo_SOLID = 2,
+        Topo_COMPSOLID = 1,
+        Topo_COMPOUND = 0
+    }
+
+    public enum EnumAxesType
+    {
+        Axes_Z = 2,
+        Axes_Y = 1,
+        Axes_X = 0
+    }
+
+    public delegate void RemoveElementHandler(int index);
+
+    public delegate string ShowOpenFileDialog(string caption, string filter);
+
+    public delegate string ShowSaveFileDialog(string caption, string defaltName, string filter);
+
     public delegate void ChangeCursorHandler(string commandId, string cursorHint);
 
     public delegate void ChangeMousePositionHandler(Vector3 worldPos);
