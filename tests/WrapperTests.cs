@@ -10,8 +10,8 @@ using Store = PellaRel.API.Store;
 
 namespace PellaRel.Tests
 {
-    // One use per job of jobs.md (J5-J11), through the wrappers onto the stand-in engine.
-    public unsafe class WrapperJobTests
+    // One use per wrapper area, through the wrappers onto the stand-in engine.
+    public unsafe class WrapperTests
     {
         private static T* New<T>() where T : unmanaged { return (T*)Store.New(null); }
 
@@ -35,7 +35,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J5_RendererAndCameraCallsReachTheEngine()
+        public void RendererAndCameraCallsReachTheEngine()
         {
             Native.Renderer* r = New<Native.Renderer>();
             Renderer renderer = new Renderer(r);
@@ -57,7 +57,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J6_SceneManagerHoldsAndClearsNodes()
+        public void SceneManagerHoldsAndClearsNodes()
         {
             Native.SceneManager* m = New<Native.SceneManager>();
             SceneManager scene = new SceneManager(m);
@@ -79,7 +79,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J7_StylesAndResourcesKeepTheirValues()
+        public void StylesAndResourcesKeepTheirValues()
         {
             LineStyle line = new LineStyle(New<Native.LineStyle>());
             line.SetPatternStyle(2);
@@ -103,7 +103,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J8_RenderableInstancePropertiesReadWhatWasWritten()
+        public void RenderableInstancePropertiesReadWhatWasWritten()
         {
             RenderableInstance instance = new RenderableInstance(New<Native.RenderableInstance>());
             instance.Property_TypeId = 7;
@@ -123,7 +123,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J9_EntityGroupCountsItsShapesAndGeometryFollowsTheShapesKind()
+        public void EntityGroupCountsItsShapesAndGeometryFollowsTheShapesKind()
         {
             EntityGroup group = new EntityGroup((IntPtr)Store.New(null));
             Assert.Equal(0, group.AddTopoShape(new TopoShape(New<Native.TopoShape>())));
@@ -151,7 +151,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J10_FontKeepsItsCharacterSize()
+        public void FontKeepsItsCharacterSize()
         {
             Font font = new Font(New<Native.Font>());
             font.SetCharWdith(8);
@@ -161,7 +161,7 @@ namespace PellaRel.Tests
         }
 
         [Fact]
-        public void J11_ApplicationLoopAndUiCommandsReachTheEngine()
+        public void ApplicationLoopAndUiCommandsReachTheEngine()
         {
             Application application = new Application(New<Native.Application>());
             LoopListener host = new LoopListener();
