@@ -6,7 +6,7 @@ namespace PellaRel.Platform
     public partial class CoordinateWidget : CustomizedSceneNode
     {
         /// <summary>
-        /// Calls the base constructor without arguments, so SetImpl supplies every handle level.
+        /// Passes null to the base constructor, so SetImpl supplies every handle level.
         /// </summary>
         public unsafe CoordinateWidget(IntPtr implObject) : base(null)
         {
@@ -37,7 +37,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)CoordinateWidgetImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)CoordinateWidgetImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {
@@ -60,9 +60,9 @@ namespace PellaRel.Platform
         /// <summary>
         /// The int is handed to the native side as is, with no range check here.
         /// </summary>
-        public void SetWidgetPosition(int sceeenPos)
+        public void SetWidgetPosition(int screenPos)
         {
-            CoordinateWidget_SetWidgetPosition(CoordinateWidgetImpl_, sceeenPos);
+            CoordinateWidget_SetWidgetPosition(CoordinateWidgetImpl_, screenPos);
         }
 
         public int GetWidgetPosition()

@@ -30,7 +30,7 @@ namespace PellaRel.Platform
 
     public delegate string ShowOpenFileDialog(string caption, string filter);
 
-    public delegate string ShowSaveFileDialog(string caption, string defaltName, string filter);
+    public delegate string ShowSaveFileDialog(string caption, string defaultName, string filter);
 
     public delegate void ChangeCursorHandler(string commandId, string cursorHint);
 

@@ -25,15 +25,15 @@ namespace PellaRel.Platform
         {
             // A zero result from Module1.@new does not throw here; it is handled by the else
             // branch.
-            var/*::any::EventListenerBridge**/ userMumData = new IntPtr(Module1.@new((uint)16));
+            var/*::any::EventListenerBridge**/ bridgeMemory = new IntPtr(Module1.@new((uint)16));
             bool success = false;
             try
             {
-                if ((userMumData != IntPtr.Zero))
+                if ((bridgeMemory != IntPtr.Zero))
                 {
                     // Module1.bqt receives both the block and this managed object, and success is
                     // set only after it returns, so an exception here leaves success false.
-                    EventListenerImpl_ = new IntPtr(Module1.bqt(userMumData.ToPointer(), this));
+                    EventListenerImpl_ = new IntPtr(Module1.bqt(bridgeMemory.ToPointer(), this));
                     success = true;
                 }
                 else
@@ -50,7 +50,7 @@ namespace PellaRel.Platform
                 // Module1.delete before the exception propagates.
                 if ((!success))
                 {
-                    Module1.delete(userMumData.ToPointer());
+                    Module1.delete(bridgeMemory.ToPointer());
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace PellaRel.Platform
         }
         virtual public bool IsNull()
         {
-            return (System.IntPtr.Zero == (IntPtr)EventListenerImpl_);
+            return (System.IntPtr.Zero == EventListenerImpl_);
         }
         public bool IsValid()
         {
@@ -98,7 +98,7 @@ namespace PellaRel.Platform
         {
             return new Path();
         }
-        public virtual int OnGotExistingElement(System.String docId, ElementId newId, System.Collections.Generic.HashSet<ElementId> exitingIds)
+        public virtual int OnGotExistingElement(System.String docId, ElementId newId, System.Collections.Generic.HashSet<ElementId> existingIds)
         {
             return 0;
         }
@@ -118,7 +118,7 @@ namespace PellaRel.Platform
         public virtual void OnExitLoopEvent(int loopId, int code)
         {
         }
-        public virtual string OnGetInput(string desciption, int valueType, string defaultValue, int id)
+        public virtual string OnGetInput(string description, int valueType, string defaultValue, int id)
         {
             return "";
         }
@@ -126,9 +126,9 @@ namespace PellaRel.Platform
         {
         }
         [HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose(bool a)
+        virtual protected void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 _Destroy();
             }

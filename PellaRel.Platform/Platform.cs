@@ -164,15 +164,15 @@ public class Coordinate3
 public class Ray
 {
 
-    public Ray(Vector3 origion, Vector3 dir)
+    public Ray(Vector3 origin, Vector3 dir)
     {
-        _origion = origion;
+        _origin = origin;
         _dir = dir;
     }
 
     public Ray (){}
 
-    private Vector3 _origion = new Vector3(0, 0, 0);
+    private Vector3 _origin = new Vector3(0, 0, 0);
     private Vector3 _dir = new Vector3(0, 0, 1);
 
     /// <summary>
@@ -181,8 +181,8 @@ public class Ray
     /// <value>The origion.</value>
     public Vector3 Origion
     {
-        get { return _origion; }
-        set { _origion = value; }
+        get { return _origin; }
+        set { _origin = value; }
     }
 
     /// <summary>

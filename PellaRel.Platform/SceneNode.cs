@@ -12,15 +12,15 @@ namespace PellaRel.Platform
 			
 		unsafe public SceneNode(PellaRel.API.SceneNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -52,15 +52,13 @@ return (SceneNodeImpl_ == null);
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool IsVisible()
 		{
-			bool __result = PellaRel.Coin3D.Methods.SceneNode_IsVisible(SceneNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.SceneNode_IsVisible(SceneNodeImpl_);
 		}
 			
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool IsPickable()
 		{
-			bool __result = PellaRel.Coin3D.Methods.SceneNode_IsPickable(SceneNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.SceneNode_IsPickable(SceneNodeImpl_);
 		}
 			
 		unsafe public void SetPickable([MarshalAs(UnmanagedType.U1)] bool enabled)
@@ -71,8 +69,7 @@ return (SceneNodeImpl_ == null);
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool IsFilterable()
 		{
-			bool __result = PellaRel.Coin3D.Methods.SceneNode_IsFilterable(SceneNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.SceneNode_IsFilterable(SceneNodeImpl_);
 		}
 			
 		unsafe public void SetFilterable([MarshalAs(UnmanagedType.U1)] bool enabled)
@@ -83,8 +80,7 @@ return (SceneNodeImpl_ == null);
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool IsFixedSize()
 		{
-			bool __result = PellaRel.Coin3D.Methods.SceneNode_IsFixedSize(SceneNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.SceneNode_IsFixedSize(SceneNodeImpl_);
 		}
 			
 		unsafe public void SetFixedSize([MarshalAs(UnmanagedType.U1)] bool enabled)
@@ -99,8 +95,7 @@ return (SceneNodeImpl_ == null);
 			
 		unsafe public int GetRenderOrder()
 		{
-			int __result = PellaRel.Coin3D.Methods.SceneNode_GetRenderOrder(SceneNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.SceneNode_GetRenderOrder(SceneNodeImpl_);
 		}
 
 		unsafe public void SetId(ElementId id)
@@ -143,15 +138,15 @@ return (SceneNodeImpl_ == null);
 			
 		unsafe public GroupSceneNode(PellaRel.API.GroupSceneNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -177,8 +172,7 @@ return (GroupSceneNodeImpl_ == null);
 
 		unsafe public int GetCount()
 		{
-			int __result = PellaRel.Coin3D.Methods.GroupSceneNode_GetCount(GroupSceneNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.GroupSceneNode_GetCount(GroupSceneNodeImpl_);
 		}
 			
 		unsafe public void ClearAll()
@@ -211,15 +205,15 @@ return (GroupSceneNodeImpl_ == null);
 			
 		unsafe public EntitySceneNode(PellaRel.API.EntitySceneNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -268,15 +262,15 @@ return (EntitySceneNodeImpl_ == null);
 			
 		unsafe public CustomizedSceneNode(PellaRel.API.CustomizedSceneNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -330,15 +324,15 @@ return (CustomizedSceneNodeImpl_ == null);
 			
 		unsafe public TextNode(PellaRel.API.TextNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -387,15 +381,15 @@ return (TextNodeImpl_ == null);
 			
 		unsafe public ImageNode(PellaRel.API.ImageNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -426,8 +420,7 @@ return (ImageNodeImpl_ == null);
 			
 		unsafe public double GetWidth()
 		{
-			double __result = PellaRel.Coin3D.Methods.ImageNode_GetWidth(ImageNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.ImageNode_GetWidth(ImageNodeImpl_);
 		}
 			
 		unsafe public void SetHeight(double _Height)
@@ -437,8 +430,7 @@ return (ImageNodeImpl_ == null);
 			
 		unsafe public double GetHeight()
 		{
-			double __result = PellaRel.Coin3D.Methods.ImageNode_GetHeight(ImageNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.ImageNode_GetHeight(ImageNodeImpl_);
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)]  bool disposing)
@@ -466,15 +458,15 @@ return (ImageNodeImpl_ == null);
 			
 		unsafe public PointNode(PellaRel.API.PointNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -528,15 +520,15 @@ return (PointNodeImpl_ == null);
 			
 		unsafe public LineNode(PellaRel.API.LineNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -590,15 +582,15 @@ return (LineNodeImpl_ == null);
 			
 		unsafe public GridNode(PellaRel.API.GridNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -657,15 +649,15 @@ return (GridNodeImpl_ == null);
 			
 		unsafe public RectangleGridNode(PellaRel.API.RectangleGridNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -714,15 +706,15 @@ return (RectangleGridNodeImpl_ == null);
 			
 		unsafe public PointCloudNode(PellaRel.API.PointCloudNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -776,15 +768,15 @@ return (PointCloudNodeImpl_ == null);
 			
 		unsafe public ScreenWidget(PellaRel.API.ScreenWidget* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -808,15 +800,14 @@ return (ScreenWidgetImpl_ == null);
 			ScreenWidgetImpl_ = impl;
 		}
 
-		unsafe public void SetWidgetPosition(int sceeenPos)
+		unsafe public void SetWidgetPosition(int screenPos)
 		{
-			PellaRel.Coin3D.Methods.ScreenWidget_SetWidgetPosition(ScreenWidgetImpl_, sceeenPos);
+			PellaRel.Coin3D.Methods.ScreenWidget_SetWidgetPosition(ScreenWidgetImpl_, screenPos);
 		}
 			
 		unsafe public int GetWidgetPosition()
 		{
-			int __result = PellaRel.Coin3D.Methods.ScreenWidget_GetWidgetPosition(ScreenWidgetImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.ScreenWidget_GetWidgetPosition(ScreenWidgetImpl_);
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)]  bool disposing)
@@ -844,15 +835,15 @@ return (ScreenWidgetImpl_ == null);
 			
 		unsafe public AxesWidget(PellaRel.API.AxesWidget* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -916,15 +907,15 @@ return (AxesWidgetImpl_ == null);
 			
 		unsafe public ArrowWidget(PellaRel.API.ArrowWidget* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -973,15 +964,15 @@ return (ArrowWidgetImpl_ == null);
 			
 		unsafe public Text3dNode(PellaRel.API.Text3dNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -1017,8 +1008,7 @@ return (Text3dNodeImpl_ == null);
 			
 		unsafe public int GetLineSpace()
 		{
-			int __result = PellaRel.Coin3D.Methods.Text3dNode_GetLineSpace(Text3dNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.Text3dNode_GetLineSpace(Text3dNodeImpl_);
 		}
 			
 		unsafe public void SetBuildSolid([MarshalAs(UnmanagedType.U1)] bool bSolid)
@@ -1029,14 +1019,12 @@ return (Text3dNodeImpl_ == null);
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool IsBuildSolid()
 		{
-			bool __result = PellaRel.Coin3D.Methods.Text3dNode_IsBuildSolid(Text3dNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.Text3dNode_IsBuildSolid(Text3dNodeImpl_);
 		}
 			
 		unsafe public float GetThickness()
 		{
-			float __result = PellaRel.Coin3D.Methods.Text3dNode_GetThickness(Text3dNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.Text3dNode_GetThickness(Text3dNodeImpl_);
 		}
 			
 		unsafe public void Update()
@@ -1069,15 +1057,15 @@ return (Text3dNodeImpl_ == null);
 			
 		unsafe public GridHeadNode(PellaRel.API.GridHeadNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}
@@ -1113,8 +1101,7 @@ return (GridHeadNodeImpl_ == null);
 			
 		unsafe public double GetRadius()
 		{
-			double __result = PellaRel.Coin3D.Methods.GridHeadNode_GetRadius(GridHeadNodeImpl_);
-			return __result;
+			return PellaRel.Coin3D.Methods.GridHeadNode_GetRadius(GridHeadNodeImpl_);
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)]  bool disposing)
@@ -1142,15 +1129,15 @@ return (GridHeadNodeImpl_ == null);
 			
 		unsafe public GridLineNode(PellaRel.API.GridLineNode* implObject) : base(null)
 		{
-			bool __success = false;
+			bool succeeded = false;
 			try 
 			{
 SetImpl(implObject);
-__success = true;
+succeeded = true;
 			}
 			finally 
 			{
-				if (!__success) 
+				if (!succeeded) 
 				{
 					base.Dispose(true);
 				}

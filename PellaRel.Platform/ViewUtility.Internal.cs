@@ -14,17 +14,17 @@ namespace PellaRel.Platform
                 InputEvent input = new InputEvent();
                 input.SetMousePosition(new Vector2(@event.X, @event.Y));
 
-                if (((keys & Keys.Control) != 0))
+                if (((keys & Keys.Control) != Keys.None))
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if (((keys & Keys.Alt) != 0))
+                if (((keys & Keys.Alt) != Keys.None))
                 {
                     input.SetAltKeyDown();
                 }
 
-                if (((keys & Keys.Shift) != 0))
+                if (((keys & Keys.Shift) != Keys.None))
                 {
                     input.SetShiftKeyDown();
                 }
@@ -47,39 +47,39 @@ namespace PellaRel.Platform
             }
         }
 
-        public static void OnMouseUpEvent(View pView, MouseEventArgs even, Keys keyst)
+        public static void OnMouseUpEvent(View pView, MouseEventArgs @event, Keys keys)
         {
             if (pView != null)
             {
                 InputEvent input = new InputEvent();
-                input.SetMousePosition(new Vector2(even.X, even.Y));
+                input.SetMousePosition(new Vector2(@event.X, @event.Y));
 
-                if (((keyst & Keys.Control) != 0))
+                if (((keys & Keys.Control) != Keys.None))
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if (((keyst & Keys.Alt) != 0))
+                if (((keys & Keys.Alt) != Keys.None))
                 {
                     input.SetAltKeyDown();
                 }
 
-                if (((keyst & Keys.Shift) != 0))
+                if (((keys & Keys.Shift) != Keys.None))
                 {
                     input.SetShiftKeyDown();
                 }
 
-                if (even.Button == MouseButtons.Left)
+                if (@event.Button == MouseButtons.Left)
                 {
                     input.SetLButtonDown();
                     pView.OnLButtonUp(input);
                 }
-                else if (even.Button == MouseButtons.Right)
+                else if (@event.Button == MouseButtons.Right)
                 {
                     input.SetRButtonDown();
                     pView.OnRButtonUp(input);
                 }
-                else if (even.Button == MouseButtons.Middle)
+                else if (@event.Button == MouseButtons.Middle)
                 {
                     input.SetMButtonDown();
                     pView.OnMButtonUp(input);
@@ -94,17 +94,17 @@ namespace PellaRel.Platform
                 InputEvent input = new InputEvent();
                 input.SetMousePosition(new Vector2(@event.X, @event.Y));
 
-                if (((keys & Keys.Control) != 0))
+                if (((keys & Keys.Control) != Keys.None))
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if (((keys & Keys.Alt) != 0))
+                if (((keys & Keys.Alt) != Keys.None))
                 {
                     input.SetAltKeyDown();
                 }
 
-                if (((keys & Keys.Shift) != 0))
+                if (((keys & Keys.Shift) != Keys.None))
                 {
                     input.SetShiftKeyDown();
                 }
@@ -126,15 +126,15 @@ namespace PellaRel.Platform
             }
         }
 
-        static float s_ZoomSpped = 1.0f;
+        static float s_ZoomSpeed = 1.0f;
 
         public static float GetMouseWheelSpeed()
         {
-            return s_ZoomSpped;
+            return s_ZoomSpeed;
         }
         public static void SetMouseWheelSpeed(float speed)
         {
-            s_ZoomSpped = speed;
+            s_ZoomSpeed = speed;
         }
 
         public static void OnMouseWheelEvent(View pView, MouseEventArgs @event, Keys keys)
@@ -143,17 +143,17 @@ namespace PellaRel.Platform
             {
                 InputEvent input = new InputEvent();
 
-                if ((keys & Keys.Control) != 0)
+                if ((keys & Keys.Control) != Keys.None)
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if ((keys & Keys.Alt) != 0)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
                     input.SetAltKeyDown();
                 }
 
-                if ((keys & Keys.Shift) != 0)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
                     input.SetShiftKeyDown();
                 }
@@ -174,7 +174,7 @@ namespace PellaRel.Platform
                 }
 
                 double wheel = @event.Delta;
-                input.SetDelta((int)(s_ZoomSpped * wheel));
+                input.SetDelta((int)(s_ZoomSpeed * wheel));
 
                 pView.OnMouseWheel(input);
             }
@@ -188,17 +188,17 @@ namespace PellaRel.Platform
             {
                 InputEvent input = new InputEvent();
 
-                if ((keys & Keys.Control) != 0)
+                if ((keys & Keys.Control) != Keys.None)
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if ((keys & Keys.Alt) != 0)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
                     input.SetAltKeyDown();
                 }
 
-                if ((keys & Keys.Shift) != 0)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
                     input.SetShiftKeyDown();
                 }
@@ -215,17 +215,17 @@ namespace PellaRel.Platform
                 InputEvent input = new InputEvent();
                 input.SetKey(@event.KeyValue);
 
-                if ((keys & Keys.Control) != 0)
+                if ((keys & Keys.Control) != Keys.None)
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if ((keys & Keys.Alt) != 0)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
                     input.SetAltKeyDown();
                 }
 
-                if ((keys & Keys.Shift) != 0)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
                     input.SetShiftKeyDown();
                 }
@@ -241,17 +241,17 @@ namespace PellaRel.Platform
                 InputEvent input = new InputEvent();
                 input.SetKey(@event.KeyChar);
 
-                if ((keys & Keys.Control) != 0)
+                if ((keys & Keys.Control) != Keys.None)
                 {
                     input.SetCtrlKeyDown();
                 }
 
-                if ((keys & Keys.Alt) != 0)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
                     input.SetAltKeyDown();
                 }
 
-                if ((keys & Keys.Shift) != 0)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
                     input.SetShiftKeyDown();
                 }

@@ -12,42 +12,42 @@ namespace PellaRel.Platform
         /// Only left, right and middle buttons reach the view; other buttons build an event and
         /// drop it.
         /// </summary>
-        public static void OnMouseDownEvent(View pView, MouseEventArgs even, Keys keyst)
+        public static void OnMouseDownEvent(View pView, MouseEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
+                InputEvent input = new InputEvent();
 
-                aevent.SetMousePosition(new Vector2((float)even.X, (float)even.Y));
-                // Modifier state comes from the keyst argument, not from the event args, so
+                input.SetMousePosition(new Vector2((float)e.X, (float)e.Y));
+                // Modifier state comes from the keys argument, not from the event args, so
                 // callers must pass the current modifier keys.
-                if ((keyst & Keys.Control) != Keys.None)
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
 
-                if (even.Button == MouseButtons.Left)
+                if (e.Button == MouseButtons.Left)
                 {
-                    aevent.SetLButtonDown();
-                    pView.OnLButtonDown(aevent);
+                    input.SetLButtonDown();
+                    pView.OnLButtonDown(input);
                 }
-                else if (even.Button == MouseButtons.Right)
+                else if (e.Button == MouseButtons.Right)
                 {
-                    aevent.SetRButtonDown();
-                    pView.OnRButtonDown(aevent);
+                    input.SetRButtonDown();
+                    pView.OnRButtonDown(input);
                 }
-                else if (even.Button == MouseButtons.Middle)
+                else if (e.Button == MouseButtons.Middle)
                 {
-                    aevent.SetMButtonDown();
-                    pView.OnMButtonDown(aevent);
+                    input.SetMButtonDown();
+                    pView.OnMButtonDown(input);
                 }
             }
         }
@@ -55,39 +55,39 @@ namespace PellaRel.Platform
         /// <summary>
         /// Release events still call the Set...ButtonDown setter to name which button was released.
         /// </summary>
-        public static void OnMouseUpEvent(View pView, MouseEventArgs even, Keys keyst)
+        public static void OnMouseUpEvent(View pView, MouseEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
-                aevent.SetMousePosition(new Vector2((float)even.X, (float)even.Y));
-                if ((keyst & Keys.Control) != Keys.None)
+                InputEvent input = new InputEvent();
+                input.SetMousePosition(new Vector2((float)e.X, (float)e.Y));
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
 
-                if (even.Button == MouseButtons.Left)
+                if (e.Button == MouseButtons.Left)
                 {
-                    aevent.SetLButtonDown();
-                    pView.OnLButtonUp(aevent);
+                    input.SetLButtonDown();
+                    pView.OnLButtonUp(input);
                 }
-                else if (even.Button == MouseButtons.Right)
+                else if (e.Button == MouseButtons.Right)
                 {
-                    aevent.SetRButtonDown();
-                    pView.OnRButtonUp(aevent);
+                    input.SetRButtonDown();
+                    pView.OnRButtonUp(input);
                 }
-                else if (even.Button == MouseButtons.Middle)
+                else if (e.Button == MouseButtons.Middle)
                 {
-                    aevent.SetMButtonDown();
-                    pView.OnMButtonUp(aevent);
+                    input.SetMButtonDown();
+                    pView.OnMButtonUp(input);
                 }
             }
         }
@@ -96,81 +96,81 @@ namespace PellaRel.Platform
         /// Unlike down and up, a move is always forwarded, with a button flag set only while one is
         /// held.
         /// </summary>
-        public static void OnMouseMoveEvent(View pView, MouseEventArgs even, Keys keyst)
+        public static void OnMouseMoveEvent(View pView, MouseEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
-                aevent.SetMousePosition(new Vector2((float)even.X, (float)even.Y));
-                if ((keyst & Keys.Control) != Keys.None)
+                InputEvent input = new InputEvent();
+                input.SetMousePosition(new Vector2((float)e.X, (float)e.Y));
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
-                if (even.Button == MouseButtons.Left)
+                if (e.Button == MouseButtons.Left)
                 {
-                    aevent.SetLButtonDown();
+                    input.SetLButtonDown();
                 }
-                else if (even.Button == MouseButtons.Right)
+                else if (e.Button == MouseButtons.Right)
                 {
-                    aevent.SetRButtonDown();
+                    input.SetRButtonDown();
                 }
-                else if (even.Button == MouseButtons.Middle)
+                else if (e.Button == MouseButtons.Middle)
                 {
-                    aevent.SetMButtonDown();
+                    input.SetMButtonDown();
                 }
-                pView.OnMouseMove(aevent);
+                pView.OnMouseMove(input);
             }
         }
         /// <summary>
         /// Wheel delta multiplier shared by every view in the process; 1.0 passes the delta through
         /// unchanged.
         /// </summary>
-        static private float s_ZoomSpped = 1.0f;
-        public static void OnMouseWheelEvent(View pView, MouseEventArgs even, Keys keyst)
+        static private float s_ZoomSpeed = 1.0f;
+        public static void OnMouseWheelEvent(View pView, MouseEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
+                InputEvent input = new InputEvent();
 
-                if ((keyst & Keys.Control) != Keys.None)
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
-                aevent.SetMousePosition(new Vector2((float)even.X, (float)even.Y));
+                input.SetMousePosition(new Vector2((float)e.X, (float)e.Y));
 
-                if (even.Button == MouseButtons.Left)
+                if (e.Button == MouseButtons.Left)
                 {
-                    aevent.SetLButtonDown();
+                    input.SetLButtonDown();
                 }
-                else if (even.Button == MouseButtons.Right)
+                else if (e.Button == MouseButtons.Right)
                 {
-                    aevent.SetRButtonDown();
+                    input.SetRButtonDown();
                 }
-                else if (even.Button == MouseButtons.Middle)
+                else if (e.Button == MouseButtons.Middle)
                 {
-                    aevent.SetMButtonDown();
+                    input.SetMButtonDown();
                 }
                 // Scaled delta is truncated toward zero, e.g. speed 0.5 with delta 120 gives 60
                 // and speed 0.004 gives 0.
-                double delta_double = (float)even.Delta;
-                aevent.SetDelta((int)(s_ZoomSpped * delta_double));
-                pView.OnMouseWheel(aevent);
+                double delta_double = (float)e.Delta;
+                input.SetDelta((int)(s_ZoomSpeed * delta_double));
+                pView.OnMouseWheel(input);
             }
         }
 
@@ -178,82 +178,82 @@ namespace PellaRel.Platform
         /// Key code comes from KeyValue; key up sets the key before the modifiers, which makes no
         /// difference to the event.
         /// </summary>
-        public static void OnKeyDownEvent(View pView, KeyEventArgs even, Keys keyst)
+        public static void OnKeyDownEvent(View pView, KeyEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
-                if ((keyst & Keys.Control) != Keys.None)
+                InputEvent input = new InputEvent();
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
-                aevent.SetKey((int)even.KeyValue);
-                pView.OnKeyDown(aevent);
+                input.SetKey(e.KeyValue);
+                pView.OnKeyDown(input);
             }
         }
 
-        public static void OnKeyUpEvent(View pView, KeyEventArgs even, Keys keyst)
+        public static void OnKeyUpEvent(View pView, KeyEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
+                InputEvent input = new InputEvent();
 
-                aevent.SetKey((int)even.KeyValue);
+                input.SetKey(e.KeyValue);
 
-                if ((keyst & Keys.Control) != Keys.None)
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
-                pView.OnKeyUp(aevent);
+                pView.OnKeyUp(input);
             }
         }
 
         /// <summary>
         /// Sends the typed character code, not the key code, to OnChar.
         /// </summary>
-        public static void OnKeyPressEvent(View pView, KeyPressEventArgs even, Keys keyst)
+        public static void OnKeyPressEvent(View pView, KeyPressEventArgs e, Keys keys)
         {
             if (pView != null)
             {
-                InputEvent aevent = new InputEvent();
+                InputEvent input = new InputEvent();
 
-                aevent.SetKey((int)even.KeyChar);
+                input.SetKey((int)e.KeyChar);
 
-                if ((keyst & Keys.Control) != Keys.None)
+                if ((keys & Keys.Control) != Keys.None)
                 {
-                    aevent.SetCtrlKeyDown();
+                    input.SetCtrlKeyDown();
                 }
-                if ((keyst & Keys.Alt) != Keys.None)
+                if ((keys & Keys.Alt) != Keys.None)
                 {
-                    aevent.SetAltKeyDown();
+                    input.SetAltKeyDown();
                 }
-                if ((keyst & Keys.Shift) != Keys.None)
+                if ((keys & Keys.Shift) != Keys.None)
                 {
-                    aevent.SetShiftKeyDown();
+                    input.SetShiftKeyDown();
                 }
-                pView.OnChar(aevent);
+                pView.OnChar(input);
             }
         }	
 
         public static float GetMouseWheelSpeed()
         {
-            return s_ZoomSpped;
+            return s_ZoomSpeed;
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace PellaRel.Platform
         /// </summary>
         public static void SetMouseWheelSpeed(float speed)
         {
-            s_ZoomSpped = (float)speed;
+            s_ZoomSpeed = speed;
         }
 
     };
