@@ -397,9 +397,9 @@ internal partial class Module1
     {
         if (bgd != 0 && Interlocked.Exchange(ref bft, 1) == 0)
         {
-            bool flag = Interlocked.Decrement(ref bgo) == 0;
+            bool reachedZero = Interlocked.Decrement(ref bgo) == 0;
             cjl();
-            if (flag)
+            if (reachedZero)
             {
                 cjn();
             }
@@ -413,9 +413,9 @@ internal partial class Module1
     {
         try
         {
-            bool flag = Interlocked.Decrement(ref bgo) == 0;
+            bool reachedZero = Interlocked.Decrement(ref bgo) == 0;
             cjl();
-            if (flag)
+            if (reachedZero)
             {
                 cjn();
             }
@@ -448,7 +448,7 @@ internal partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal unsafe static void cjs(d.LanguageSupport* self)
     {
-        bool flag = false;
+        bool incremented = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -460,13 +460,13 @@ internal partial class Module1
             finally
             {
                 Interlocked.Increment(ref bgo);
-                flag = true;
+                incremented = true;
             }
             cjk(self);
         }
         catch (Exception ex)
         {
-            if (flag)
+            if (incremented)
             {
                 cjp(self, ex);
             }
@@ -474,11 +474,11 @@ internal partial class Module1
         }
         catch
         {
-            if (flag)
+            if (incremented)
             {
                 cjp(self, null);
             }
-            cim(cjw(((lw*)self)), (Exception)null);
+            cim(cjw(((lw*)self)), null);
         }
     }
 
@@ -640,38 +640,38 @@ internal partial class Module1
             {
                 try
                 {
-                    delegate*<void>* ptr3 = (delegate*<void>*)DecodePointer((void*)*__ponexitbegin_e);
-                    delegate*<void>* ptr2 = (delegate*<void>*)DecodePointer((void*)*__ponexitend_e);
-                    int num2 = (int)((byte*)ptr2 - (byte*)ptr3);
-                    if (*__pexit_list_size - 1U < ((uint)num2 >> 2))
+                    delegate*<void>* listBegin = (delegate*<void>*)DecodePointer((void*)*__ponexitbegin_e);
+                    delegate*<void>* listEnd = (delegate*<void>*)DecodePointer((void*)*__ponexitend_e);
+                    int usedBytes = (int)((byte*)listEnd - (byte*)listBegin);
+                    if (*__pexit_list_size - 1U < ((uint)usedBytes >> 2))
                     {
                         try
                         {
-                            uint num3 = *__pexit_list_size * 4U;
-                            uint num4 = (num3 < 2048U) ? num3 : 2048U;
-                            IntPtr intPtr = new IntPtr((int)(num3 + num4));
-                            IntPtr intPtr2 = new IntPtr((void*)ptr3);
-                            IntPtr intPtr3 = Marshal.ReAllocHGlobal(intPtr2, intPtr);
-                            ptr2 = (delegate*<void>*)((byte*)intPtr3.ToPointer() + num2);
-                            ptr3 = (delegate*<void>*)intPtr3.ToPointer();
-                            uint num5 = *__pexit_list_size;
-                            *__pexit_list_size = num5 + ((512U < num5) ? 512U : num5);
+                            uint capacityBytes = *__pexit_list_size * 4U;
+                            uint growBytes = (capacityBytes < 2048U) ? capacityBytes : 2048U;
+                            IntPtr newSize = new IntPtr((int)(capacityBytes + growBytes));
+                            IntPtr oldBlock = new IntPtr((void*)listBegin);
+                            IntPtr newBlock = Marshal.ReAllocHGlobal(oldBlock, newSize);
+                            listEnd = (delegate*<void>*)((byte*)newBlock.ToPointer() + usedBytes);
+                            listBegin = (delegate*<void>*)newBlock.ToPointer();
+                            uint listSize = *__pexit_list_size;
+                            *__pexit_list_size = listSize + ((512U < listSize) ? 512U : listSize);
                         }
                         catch (OutOfMemoryException)
                         {
-                            IntPtr intPtr = new IntPtr((int)(*__pexit_list_size * 4U + 16U));
-                            IntPtr intPtr2 = new IntPtr((void*)ptr3);
-                            IntPtr intPtr3 = Marshal.ReAllocHGlobal(intPtr2, intPtr);
-                            ptr2 = (delegate*<void>*)((byte*)intPtr3.ToPointer() + num2);
-                            ptr3 = (delegate*<void>*)intPtr3.ToPointer();
+                            IntPtr newSize = new IntPtr((int)(*__pexit_list_size * 4U + 16U));
+                            IntPtr oldBlock = new IntPtr((void*)listBegin);
+                            IntPtr newBlock = Marshal.ReAllocHGlobal(oldBlock, newSize);
+                            listEnd = (delegate*<void>*)((byte*)newBlock.ToPointer() + usedBytes);
+                            listBegin = (delegate*<void>*)newBlock.ToPointer();
                             *__pexit_list_size = *__pexit_list_size + 4U;
                         }
                     }
-                    *ptr2 = func;
-                    ptr2++;
+                    *listEnd = func;
+                    listEnd++;
                     registered = func;
-                    *__ponexitbegin_e = (delegate*<void>*)EncodePointer((void*)ptr3);
-                    *__ponexitend_e = (delegate*<void>*)EncodePointer((void*)ptr2);
+                    *__ponexitbegin_e = (delegate*<void>*)EncodePointer((void*)listBegin);
+                    *__ponexitend_e = (delegate*<void>*)EncodePointer((void*)listEnd);
                 }
                 catch (OutOfMemoryException)
                 {
@@ -693,16 +693,16 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_m()
     {
-        int num = 0;
+        int result = 0;
         if (ckk())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
             bgw = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
             bgx = bgw;
             bgv = 32u;
-            num = 1;
+            result = 1;
         }
-        return num;
+        return result;
     }
 
     [SecurityCritical]
