@@ -41,7 +41,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)AFontGeometryDecomposerImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)AFontGeometryDecomposerImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

@@ -38,7 +38,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)AFontLoopDecomposerImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)AFontLoopDecomposerImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

@@ -45,8 +45,7 @@ namespace PellaRel.Platform
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsEnabled()
 		{
-			bool result = AnimatorNative.IsEnabled(this.AnimatorImpl_);
-			return result;
+			return AnimatorNative.IsEnabled(this.AnimatorImpl_);
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -61,7 +61,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.AssetType* GetImpl()
         {
-            return (global::PellaRel.API.AssetType *)AssetTypeImpl_;
+            return AssetTypeImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.AssetType* impl)
         {
@@ -76,9 +76,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

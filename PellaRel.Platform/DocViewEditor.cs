@@ -11,15 +11,15 @@ public class DocViewEditor : Editor
     public unsafe DocViewEditor(API.DocViewEditor* implObject)
         : base((API.Editor*)implObject)
     {
-        bool flag = false;
+        bool succeeded = false;
         try
         {
             this.SetImpl(implObject);
-            flag = true;
+            succeeded = true;
         }
         finally
         {
-            if (!flag)
+            if (!succeeded)
             {
                 base.Dispose(true);
             }

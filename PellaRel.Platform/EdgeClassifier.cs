@@ -27,7 +27,7 @@ namespace PellaRel.Platform
         }
         public virtual bool IsNull()
         {
-            return (System.IntPtr.Zero == (IntPtr)EdgeClassifierImpl_);
+            return (System.IntPtr.Zero == EdgeClassifierImpl_);
         }
         public bool IsValid()
         {
@@ -42,13 +42,13 @@ namespace PellaRel.Platform
             EdgeClassifierImpl_ = impl;
         }
         /// <summary>
-        /// Both values of a end in the same _Destroy call, the false path going through dtor, so
+        /// Both values of disposing end in the same _Destroy call, the false path going through dtor, so
         /// explicit and non-explicit disposal behave alike.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose(bool a)
+        virtual protected void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 _Destroy();
             }

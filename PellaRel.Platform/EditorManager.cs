@@ -11,15 +11,15 @@ public class EditorManager : Object
 
     public unsafe EditorManager(API.EditorManager* implObject) : base(null)
     {
-        bool flag = false;
+        bool succeeded = false;
         try
         {
             this.SetImpl(implObject);
-            flag = true;
+            succeeded = true;
         }
         finally
         {
-            if (!flag)
+            if (!succeeded)
             {
                 base.Dispose(true);
             }

@@ -40,12 +40,12 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsNull()
         {
-            return  ((IntPtr)EntityImpl_ == IntPtr.Zero ? true : false); 
+            return  ((IntPtr)EntityImpl_ == IntPtr.Zero); 
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsValid()
         {
-            return (!IsNull() ? true : false);
+            return (!IsNull());
         }
         internal IntPtr GetImpl()
         {

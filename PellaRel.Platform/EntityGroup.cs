@@ -39,12 +39,12 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsNull()
         {
-            return ((IntPtr)EntityGroupImpl_ == IntPtr.Zero ? true : false);
+            return ((IntPtr)EntityGroupImpl_ == IntPtr.Zero);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsValid()
         {
-            return (!IsNull() ? true : false);
+            return (!IsNull());
         }
         internal IntPtr GetImpl()
         {

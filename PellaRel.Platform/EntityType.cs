@@ -60,8 +60,7 @@ namespace PellaRel.Platform
         /// </summary>
         unsafe public int GetGeometryScriptId()
         {
-            int ret = NativeMethods.EntityType_GetGeometryScriptId(EntityTypeImpl_);
-            return ret;
+            return NativeMethods.EntityType_GetGeometryScriptId(EntityTypeImpl_);
         }
         public int Property_GeometryScriptId { get { return GetGeometryScriptId(); } set { SetGeometryScriptId(value); } }
 

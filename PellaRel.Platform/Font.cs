@@ -29,7 +29,7 @@ namespace PellaRel.Platform
             // given.
             this.FontImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -44,7 +44,7 @@ namespace PellaRel.Platform
         public bool IsValid()
         {
             // Returns the negation of the virtual IsNull.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>
@@ -63,23 +63,21 @@ namespace PellaRel.Platform
         /// </summary>
         public unsafe Int32 GetCharWdith()
         {
-            var __retval = Module1.cxm((PellaRel.API.Font*)FontImpl_);
-            return __retval;
+            return Module1.cxm(FontImpl_);
         }
         public unsafe void SetCharWdith(Int32 val)
         {
             // The width goes straight to the native object; no range check is made here.
-            Module1.cxl((PellaRel.API.Font*)FontImpl_, (Int32)val);
+            Module1.cxl(FontImpl_, val);
         }
         public unsafe Int32 GetCharHeight()
         {
-            var __retval = Module1.cxk((PellaRel.API.Font*)FontImpl_);
             // Read fresh from the native object on each call, with no managed copy.
-            return __retval;
+            return Module1.cxk(FontImpl_);
         }
         public unsafe void SetCharHeight(Int32 val)
         {
-            Module1.cxj((PellaRel.API.Font*)FontImpl_, (Int32)val);
+            Module1.cxj(FontImpl_, val);
         }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

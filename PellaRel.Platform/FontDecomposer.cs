@@ -28,7 +28,7 @@ namespace PellaRel.Platform
             // Internal constructor that takes the native pointer as given, null included.
             this.FontDecomposerImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -44,7 +44,7 @@ namespace PellaRel.Platform
         {
             // The negation of IsNull, so it is true exactly when a pointer is stored, unless
             // IsNull is overridden.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>
@@ -60,26 +60,22 @@ namespace PellaRel.Platform
         public unsafe float GetWidth()
         {
             // The float comes from the native call without conversion or rounding.
-            float __retval = Module1.cxv((PellaRel.API.FontDecomposer*)FontDecomposerImpl_);
-            return __retval;
+            return Module1.cxv(FontDecomposerImpl_);
         }
         public unsafe float GetHeight()
         {
-            float __retval = Module1.cxu((PellaRel.API.FontDecomposer*)FontDecomposerImpl_);
-            return __retval;
+            return Module1.cxu(FontDecomposerImpl_);
         }
         public unsafe float GetHorizontalAdvance()
         {
             // The advance is returned separately from GetWidth; this code does not derive one from
             // the other.
-            float __retval = Module1.cxt((PellaRel.API.FontDecomposer*)FontDecomposerImpl_);
-            return __retval;
+            return Module1.cxt(FontDecomposerImpl_);
         }
         public unsafe float GetVerticalAdvance()
         {
-            float __retval = Module1.cxs((PellaRel.API.FontDecomposer*)FontDecomposerImpl_);
             // Returns the native value as a float, in whatever units the native object reports.
-            return __retval;
+            return Module1.cxs(FontDecomposerImpl_);
         }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

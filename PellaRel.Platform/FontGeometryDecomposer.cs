@@ -38,7 +38,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)FontGeometryDecomposerImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)FontGeometryDecomposerImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace PellaRel.Platform
 {
     /// <summary>
-    /// Calls the base constructor without arguments, so SetImpl alone installs the handle.
+    /// Passes null to the base constructor, so SetImpl alone installs the handle.
     /// </summary>
     public class FontLoopDecomposer : FontDecomposer
     {
@@ -36,7 +36,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)FontLoopDecomposerImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)FontLoopDecomposerImpl_ == IntPtr.Zero);
         }
 
         internal IntPtr GetImpl()

@@ -27,7 +27,7 @@ namespace PellaRel.Platform
         {
             this.FontManagerImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -43,7 +43,7 @@ namespace PellaRel.Platform
         {
             // Returns the negation of IsNull; an override of the virtual IsNull also changes this
             // result.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>

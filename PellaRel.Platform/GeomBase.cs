@@ -30,13 +30,13 @@ public partial class GeomBase : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual unsafe bool IsNull()
 	{
-		return GeomBaseImpl_ == null ? true : false;
+		return GeomBaseImpl_ == null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public bool IsValid()
 	{
-		return !IsNull() ? true : false;
+		return !IsNull();
 	}
 
 	internal unsafe API.GeomBase* GetImpl()

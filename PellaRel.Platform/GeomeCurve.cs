@@ -45,8 +45,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsValidGeomey()
         {
-            bool ret = NativeMethods.GeomeCurve_IsValidGeomey(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_IsValidGeomey(GeomeCurveImpl_);
         }
 
         /// <summary>
@@ -58,66 +57,55 @@ namespace PellaRel.Platform
         unsafe public bool Initialize(PellaRel.Platform.TopoShape topoShape)
         {
             PellaRel.API.TopoShape* _topoShapeArg = topoShape.GetImpl();
-            bool ret = NativeMethods.GeomeCurve_Initialize(GeomeCurveImpl_, _topoShapeArg);
-            return ret;
+            return NativeMethods.GeomeCurve_Initialize(GeomeCurveImpl_, _topoShapeArg);
         }
         unsafe public int GetType()
         {
-            int ret = NativeMethods.GeomeCurve_GetType(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_GetType(GeomeCurveImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool Is3DCurve()
         {
-            bool ret = NativeMethods.GeomeCurve_Is3DCurve(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_Is3DCurve(GeomeCurveImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsCurveOnSurface()
         {
-            bool ret = NativeMethods.GeomeCurve_IsCurveOnSurface(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_IsCurveOnSurface(GeomeCurveImpl_);
         }
         unsafe public float Tolerance()
         {
-            float ret = NativeMethods.GeomeCurve_Tolerance(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_Tolerance(GeomeCurveImpl_);
         }
         unsafe public float FirstParameter()
         {
-            float ret = NativeMethods.GeomeCurve_FirstParameter(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_FirstParameter(GeomeCurveImpl_);
         }
         unsafe public float LastParameter()
         {
-            float ret = NativeMethods.GeomeCurve_LastParameter(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_LastParameter(GeomeCurveImpl_);
         }
         unsafe public int Continuity()
         {
-            int ret = NativeMethods.GeomeCurve_Continuity(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_Continuity(GeomeCurveImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsClosed()
         {
-            bool ret = NativeMethods.GeomeCurve_IsClosed(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_IsClosed(GeomeCurveImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsPeriodic()
         {
-            bool ret = NativeMethods.GeomeCurve_IsPeriodic(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_IsPeriodic(GeomeCurveImpl_);
         }
         unsafe public float Period()
         {
-            float ret = NativeMethods.GeomeCurve_Period(GeomeCurveImpl_);
-            return ret;
+            return NativeMethods.GeomeCurve_Period(GeomeCurveImpl_);
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

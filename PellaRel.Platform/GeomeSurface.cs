@@ -45,8 +45,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsValidGeomey()
         {
-            bool ret = NativeMethods.GeomeSurface_IsValidGeomey(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_IsValidGeomey(GeomeSurfaceImpl_);
         }
 
         /// <summary>
@@ -58,86 +57,71 @@ namespace PellaRel.Platform
         unsafe public bool Initialize(PellaRel.Platform.TopoShape topoShape)
         {
             PellaRel.API.TopoShape* _topoShapeArg = topoShape.GetImpl();
-            bool ret = NativeMethods.GeomeSurface_Initialize(GeomeSurfaceImpl_, _topoShapeArg);
-            return ret;
+            return NativeMethods.GeomeSurface_Initialize(GeomeSurfaceImpl_, _topoShapeArg);
         }
         unsafe public int GetType()
         {
-            int ret = NativeMethods.GeomeSurface_GetType(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_GetType(GeomeSurfaceImpl_);
         }
         unsafe public float Tolerance()
         {
-            float ret = NativeMethods.GeomeSurface_Tolerance(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_Tolerance(GeomeSurfaceImpl_);
         }
         unsafe public float FirstUParameter()
         {
-            float ret = NativeMethods.GeomeSurface_FirstUParameter(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_FirstUParameter(GeomeSurfaceImpl_);
         }
         unsafe public float LastUParameter()
         {
-            float ret = NativeMethods.GeomeSurface_LastUParameter(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_LastUParameter(GeomeSurfaceImpl_);
         }
         unsafe public float FirstVParameter()
         {
-            float ret = NativeMethods.GeomeSurface_FirstVParameter(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_FirstVParameter(GeomeSurfaceImpl_);
         }
         unsafe public float LastVParameter()
         {
-            float ret = NativeMethods.GeomeSurface_LastVParameter(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_LastVParameter(GeomeSurfaceImpl_);
         }
         unsafe public int UContinuity()
         {
-            int ret = NativeMethods.GeomeSurface_UContinuity(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_UContinuity(GeomeSurfaceImpl_);
         }
         unsafe public int VContinuity()
         {
-            int ret = NativeMethods.GeomeSurface_VContinuity(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_VContinuity(GeomeSurfaceImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsUClosed()
         {
-            bool ret = NativeMethods.GeomeSurface_IsUClosed(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_IsUClosed(GeomeSurfaceImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsVClosed()
         {
-            bool ret = NativeMethods.GeomeSurface_IsVClosed(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_IsVClosed(GeomeSurfaceImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsUPeriodic()
         {
-            bool ret = NativeMethods.GeomeSurface_IsUPeriodic(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_IsUPeriodic(GeomeSurfaceImpl_);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsVPeriodic()
         {
-            bool ret = NativeMethods.GeomeSurface_IsVPeriodic(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_IsVPeriodic(GeomeSurfaceImpl_);
         }
         unsafe public float UPeriod()
         {
-            float ret = NativeMethods.GeomeSurface_UPeriod(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_UPeriod(GeomeSurfaceImpl_);
         }
         unsafe public float VPeriod()
         {
-            float ret = NativeMethods.GeomeSurface_VPeriod(GeomeSurfaceImpl_);
-            return ret;
+            return NativeMethods.GeomeSurface_VPeriod(GeomeSurfaceImpl_);
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

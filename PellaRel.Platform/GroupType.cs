@@ -53,8 +53,7 @@ namespace PellaRel.Platform
         /// </summary>
         unsafe public int GetPropertyScriptId()
         {
-            int ret = NativeMethods.GroupType_GetPropertyScriptId(GroupTypeImpl_);
-            return ret;
+            return NativeMethods.GroupType_GetPropertyScriptId(GroupTypeImpl_);
         }
         public int Property_PropertyScriptId { get { return GetPropertyScriptId(); } set { SetPropertyScriptId(value); } }
 
@@ -71,8 +70,7 @@ namespace PellaRel.Platform
         /// </summary>
         unsafe public int GetTimerScriptId()
         {
-            int ret = NativeMethods.GroupType_GetTimerScriptId(GroupTypeImpl_);
-            return ret;
+            return NativeMethods.GroupType_GetTimerScriptId(GroupTypeImpl_);
         }
         public int Property_TimerScriptId { get { return GetTimerScriptId(); } set { SetTimerScriptId(value); } }
 
@@ -91,8 +89,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool GetTimerEnabled()
         {
-            bool ret = NativeMethods.GroupType_GetTimerEnabled(GroupTypeImpl_);
-            return ret;
+            return NativeMethods.GroupType_GetTimerEnabled(GroupTypeImpl_);
         }
         public bool Property_TimerEnabled { [return: MarshalAs(UnmanagedType.U1)] get { return GetTimerEnabled(); } [param: MarshalAs(UnmanagedType.U1)] set { SetTimerEnabled(value); } }
 

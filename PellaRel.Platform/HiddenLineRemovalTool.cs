@@ -30,13 +30,13 @@ public partial class HiddenLineRemovalTool : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual unsafe bool IsNull()
 	{
-		return HiddenLineRemovalToolImpl_ == null ? true : false;
+		return HiddenLineRemovalToolImpl_ == null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public bool IsValid()
 	{
-		return !IsNull() ? true : false;
+		return !IsNull();
 	}
 
 	internal unsafe API.HiddenLineRemovalTool* GetImpl()

@@ -31,7 +31,7 @@ public partial class HoleExplor : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual unsafe bool IsNull()
 	{
-		return HoleExplorImpl_ == null ? true : false;
+		return HoleExplorImpl_ == null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -39,7 +39,7 @@ public partial class HoleExplor : IDisposable
 	{
 		// IsValid is the plain negation of IsNull, so an override of the virtual IsNull changes
 		// both results.
-		return !IsNull() ? true : false;
+		return !IsNull();
 	}
 
 	internal unsafe API.HoleExplor* GetImpl()

@@ -52,7 +52,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.InstanceElement* GetImpl()
         {
-            return (global::PellaRel.API.InstanceElement *)InstanceElementImpl_;
+            return InstanceElementImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.InstanceElement* impl)
         {
@@ -67,9 +67,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

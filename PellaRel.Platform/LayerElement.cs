@@ -104,7 +104,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.LayerElement* GetImpl()
         {
-            return (global::PellaRel.API.LayerElement *)LayerElementImpl_;
+            return LayerElementImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.LayerElement* impl)
         {
@@ -119,9 +119,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

@@ -33,13 +33,13 @@ public partial class LoopsBuilder : IDisposable
 	{
 		// Compares the raw pointer with null, so the result stays true until SetImpl stores a
 		// non-null value.
-		return LoopsBuilderImpl_ == null ? true : false;
+		return LoopsBuilderImpl_ == null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public bool IsValid()
 	{
-		return !IsNull() ? true : false;
+		return !IsNull();
 	}
 
 	internal unsafe API.LoopsBuilder* GetImpl()

@@ -31,13 +31,13 @@ public partial class MeasureResult : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual unsafe bool IsNull()
 	{
-		return MeasureResultImpl_ == null ? true : false;
+		return MeasureResultImpl_ == null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public bool IsValid()
 	{
-		return !IsNull() ? true : false;
+		return !IsNull();
 	}
 
 	internal unsafe API.MeasureResult* GetImpl()

@@ -15,16 +15,16 @@ namespace PellaRel.Platform
 		[SecuritySafeCritical]
         public MultiShapeQuery(API.MultiShapeQuery* implObject) : base(null)
         {
-            bool isManuSucceeded = false;
+            bool succeeded = false;
 			try
 			{
 				SetImpl( implObject );
 
-                isManuSucceeded = true;
+                succeeded = true;
 			}
 			finally
 			{
-				if (!isManuSucceeded)
+				if (!succeeded)
 				{
 					this.Dispose(true);
 				}
@@ -53,8 +53,7 @@ namespace PellaRel.Platform
          
         public int GetCount()
         {
-            int returnValue = API.MultiShapeQuery.GetCount(MultiShapeQueryImpl_);
-            return returnValue;
+            return API.MultiShapeQuery.GetCount(MultiShapeQueryImpl_);
         }
 
 		[SecuritySafeCritical]

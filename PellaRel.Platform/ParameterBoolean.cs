@@ -30,7 +30,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.ParameterBoolean* GetImpl()
         {
-            return (global::PellaRel.API.ParameterBoolean *)ParameterBooleanImpl_;
+            return ParameterBooleanImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.ParameterBoolean* impl)
         {
@@ -56,9 +56,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

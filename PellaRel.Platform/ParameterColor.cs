@@ -29,7 +29,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.ParameterColor* GetImpl()
         {
-            return (global::PellaRel.API.ParameterColor *)ParameterColorImpl_;
+            return ParameterColorImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.ParameterColor* impl)
         {
@@ -44,9 +44,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

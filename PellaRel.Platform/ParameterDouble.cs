@@ -29,7 +29,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.ParameterDouble* GetImpl()
         {
-            return (global::PellaRel.API.ParameterDouble *)ParameterDoubleImpl_;
+            return ParameterDoubleImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.ParameterDouble* impl)
         {
@@ -54,9 +54,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

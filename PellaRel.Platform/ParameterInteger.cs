@@ -30,7 +30,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.ParameterInteger* GetImpl()
         {
-            return (global::PellaRel.API.ParameterInteger *)ParameterIntegerImpl_;
+            return ParameterIntegerImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.ParameterInteger* impl)
         {
@@ -55,9 +55,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

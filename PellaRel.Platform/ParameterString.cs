@@ -29,7 +29,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.ParameterString* GetImpl()
         {
-            return (global::PellaRel.API.ParameterString *)ParameterStringImpl_;
+            return ParameterStringImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.ParameterString* impl)
         {
@@ -44,9 +44,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

@@ -29,7 +29,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.ParameterVector3* GetImpl()
         {
-            return (global::PellaRel.API.ParameterVector3 *)ParameterVector3Impl_;
+            return ParameterVector3Impl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.ParameterVector3* impl)
         {
@@ -44,9 +44,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

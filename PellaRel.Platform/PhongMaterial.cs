@@ -9,15 +9,15 @@ namespace PellaRel.Platform
 	{
 		public unsafe PhongMaterial(PhongMaterialImpl* implObject) : base(null)
 		{
-			bool flag = false;
+			bool succeeded = false;
 			try
 			{
 				SetImpl(implObject);
-				flag = true;
+				succeeded = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!succeeded)
 				{
 					base.Dispose(true);
 				}
@@ -40,8 +40,7 @@ namespace PellaRel.Platform
 		}
 		public unsafe float GetShininess()
 		{
-			float result = PhongMaterialNative.GetShininess((PhongMaterialImpl*)(this.PhongMaterialImpl_));
-			return result;
+			return PhongMaterialNative.GetShininess(this.PhongMaterialImpl_);
 		}
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -26,7 +26,7 @@ namespace PellaRel.Platform
         {
             this.PickHelperImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -42,7 +42,7 @@ namespace PellaRel.Platform
         {
             // Returns the negation of IsNull, which is virtual, so an override of IsNull also
             // changes this result.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>
@@ -62,17 +62,15 @@ namespace PellaRel.Platform
         {
             // nFlags goes through unchanged with the stored pointer; no check is made here on the
             // flag value or on a null pointer.
-            Module1.dbv((PellaRel.API.PickHelper*)PickHelperImpl_, nFlags);            
+            Module1.dbv(PickHelperImpl_, nFlags);            
         }
         /// <summary>
         /// Picks the object under mouse point and return true if success.
         /// </summary>
         public unsafe bool Pick(Int32 cx, Int32 cy)
         {
-            // The Int32 casts change nothing, and the bool from the native call is returned as it
-            // comes back.
-            var __retval = Module1.dbt((PellaRel.API.PickHelper*)PickHelperImpl_, (Int32)cx, (Int32)cy);
-            return __retval;
+            // The bool from the native call is returned as it comes back.
+            return Module1.dbt(PickHelperImpl_, cx, cy);
         }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

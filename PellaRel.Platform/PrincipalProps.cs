@@ -26,7 +26,7 @@ namespace PellaRel.Platform
         }
         public virtual bool IsNull()
         {
-            return (System.IntPtr.Zero == (IntPtr)PrincipalPropsImpl_);
+            return (System.IntPtr.Zero == PrincipalPropsImpl_);
         }
         public bool IsValid()
         {
@@ -64,9 +64,9 @@ namespace PellaRel.Platform
             return Module1.dvk(PrincipalPropsImpl_);
         }
         [HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose(bool a)
+        virtual protected void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 _Destroy();
             }

@@ -38,7 +38,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)QuerySelectedElementContextImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)QuerySelectedElementContextImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

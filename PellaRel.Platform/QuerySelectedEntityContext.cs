@@ -39,7 +39,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)QuerySelectedEntityContextImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)QuerySelectedEntityContextImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

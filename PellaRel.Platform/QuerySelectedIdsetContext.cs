@@ -42,7 +42,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)QuerySelectedIdSetContextImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)QuerySelectedIdSetContextImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

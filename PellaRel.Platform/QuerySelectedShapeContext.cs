@@ -39,7 +39,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)QuerySelectedShapeContextImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)QuerySelectedShapeContextImpl_ == IntPtr.Zero);
         }
         internal IntPtr GetImpl()
         {

@@ -183,7 +183,7 @@ namespace PellaRel.Platform
             #region internal methods
         internal unsafe global::PellaRel.API.RenderableInstance* GetImpl()
         {
-            return (global::PellaRel.API.RenderableInstance *)RenderableInstanceImpl_;
+            return RenderableInstanceImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.RenderableInstance* impl)
         {
@@ -198,9 +198,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

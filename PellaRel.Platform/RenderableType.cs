@@ -29,7 +29,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.RenderableType* GetImpl()
         {
-            return (global::PellaRel.API.RenderableType *)RenderableTypeImpl_;
+            return RenderableTypeImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.RenderableType* impl)
         {
@@ -44,9 +44,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

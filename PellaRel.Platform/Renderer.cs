@@ -288,11 +288,8 @@ this.destructorForce();
 
         public unsafe float GetZoomFactor() {
             
-    // The native float is stored in a local variable and returned unchanged. This behaves the same
-    // as returning the call's result directly.
-    float result = System_CameraOperator_GetZoomFactor(this.CameraOperatorImpl_);
-
-            return result;
+    // The native float is returned unchanged.
+            return System_CameraOperator_GetZoomFactor(this.CameraOperatorImpl_);
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -26,7 +26,7 @@ namespace PellaRel.Platform
             // Stores the pointer unchecked; only code in this assembly can call it.
             this.SceneReaderImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -41,7 +41,7 @@ namespace PellaRel.Platform
         public bool IsValid()
         {
             // Returns the negation of the virtual IsNull.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>

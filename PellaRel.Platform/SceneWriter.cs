@@ -26,7 +26,7 @@ namespace PellaRel.Platform
             // Internal only; it stores the pointer as given, null included.
             this.SceneWriterImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -41,7 +41,7 @@ namespace PellaRel.Platform
         public bool IsValid()
         {
             // Returns the negation of IsNull, which is virtual.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace PellaRel.Platform
             // Wraps an existing native pointer without copying or checking it.
             this.SceneWriterSettingsImpl_ = implObject;
         }
-        private void __CreateImpl__() { this._Destroy(); }
+        private void __DestroyImpl__() { this._Destroy(); }
         
         private void __ReleaseImpl__() { this._Destroy(); }
 
@@ -42,7 +42,7 @@ namespace PellaRel.Platform
         public bool IsValid()
         {
             // True exactly when IsNull is false, including any override of IsNull.
-            return !IsNull() ? true : false;
+            return !IsNull();
         }
 
         /// <summary>

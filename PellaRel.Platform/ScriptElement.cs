@@ -56,8 +56,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool IsValidScript()
         {
-            bool ret = NativeMethods.ScriptElement_IsValidScript(ScriptElementImpl_);
-            return ret;
+            return NativeMethods.ScriptElement_IsValidScript(ScriptElementImpl_);
         }
 
         /// <summary>
@@ -67,8 +66,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool RunScript()
         {
-            bool ret = NativeMethods.ScriptElement_RunScript(ScriptElementImpl_);
-            return ret;
+            return NativeMethods.ScriptElement_RunScript(ScriptElementImpl_);
         }
 
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -15,16 +15,16 @@ namespace PellaRel.Platform
 		[SecuritySafeCritical]
         public SelectedEntityQuery(API.SelectedEntityQuery* implObject) : base(null)
         {
-            bool isManuSucceeded = false;
+            bool succeeded = false;
 			try
 			{
 				SetImpl( implObject );
 
-                isManuSucceeded = true;
+                succeeded = true;
 			}
 			finally
 			{
-				if (!isManuSucceeded)
+				if (!succeeded)
 				{
 					this.Dispose(true);
 				}
@@ -53,8 +53,7 @@ namespace PellaRel.Platform
          
         public bool IsEmpty()
         {
-            bool returnValue = API.SelectedEntityQuery.IsEmpty(SelectedEntityQueryImpl_);
-            return returnValue;
+            return API.SelectedEntityQuery.IsEmpty(SelectedEntityQueryImpl_);
         }
     
         //
@@ -63,8 +62,7 @@ namespace PellaRel.Platform
          
         public int GetSubNodeId()
         {
-            int returnValue = API.SelectedEntityQuery.GetSubNodeId(SelectedEntityQueryImpl_);
-            return returnValue;
+            return API.SelectedEntityQuery.GetSubNodeId(SelectedEntityQueryImpl_);
         }
     
         //
@@ -73,8 +71,7 @@ namespace PellaRel.Platform
          
         public int GetSubEntityIndex()
         {
-            int returnValue = API.SelectedEntityQuery.GetSubEntityIndex(SelectedEntityQueryImpl_);
-            return returnValue;
+            return API.SelectedEntityQuery.GetSubEntityIndex(SelectedEntityQueryImpl_);
         }
 
         //
@@ -83,8 +80,7 @@ namespace PellaRel.Platform
          
         public int GetSubEntityType()
         {
-            int returnValue = API.SelectedEntityQuery.GetSubEntityType(SelectedEntityQueryImpl_);
-            return returnValue;
+            return API.SelectedEntityQuery.GetSubEntityType(SelectedEntityQueryImpl_);
         }
 
 		[SecuritySafeCritical]

@@ -15,16 +15,16 @@ namespace PellaRel.Platform
 		[SecuritySafeCritical]
         public SelectedIdSetQuery(API.SelectedIdSetQuery* implObject) : base(null)
         {
-            bool isManuSucceeded = false;
+            bool succeeded = false;
 			try
 			{
 				SetImpl( implObject );
 
-                isManuSucceeded = true;
+                succeeded = true;
 			}
 			finally
 			{
-				if (!isManuSucceeded)
+				if (!succeeded)
 				{
 					this.Dispose(true);
 				}

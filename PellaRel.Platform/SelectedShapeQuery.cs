@@ -15,16 +15,16 @@ namespace PellaRel.Platform
 		[SecuritySafeCritical]
         public SelectedShapeQuery(API.SelectedShapeQuery* implObject) : base(null)
         {
-            bool isManuSucceeded = false;
+            bool succeeded = false;
 			try
 			{
 				SetImpl( implObject );
 
-                isManuSucceeded = true;
+                succeeded = true;
 			}
 			finally
 			{
-				if (!isManuSucceeded)
+				if (!succeeded)
 				{
 					this.Dispose(true);
 				}
@@ -53,8 +53,7 @@ namespace PellaRel.Platform
          
         public bool HasPointOnGeometry()
         {
-            bool returnValue = API.SelectedShapeQuery.HasPointOnGeometry(SelectedShapeQueryImpl_);
-            return returnValue;
+            return API.SelectedShapeQuery.HasPointOnGeometry(SelectedShapeQueryImpl_);
         }
 
 		[SecuritySafeCritical]

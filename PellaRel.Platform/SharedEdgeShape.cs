@@ -27,7 +27,7 @@ namespace PellaRel.Platform
         }
         public virtual bool IsNull()
         {
-            return (System.IntPtr.Zero == (IntPtr)SharedEdgeShapeImpl_);
+            return (System.IntPtr.Zero == SharedEdgeShapeImpl_);
         }
         public bool IsValid()
         {
@@ -61,9 +61,9 @@ namespace PellaRel.Platform
             Module1.dwl(SharedEdgeShapeImpl_, idx);
         }
         [HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose(bool a)
+        virtual protected void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 _Destroy();
             }

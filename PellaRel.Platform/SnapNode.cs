@@ -15,16 +15,16 @@ namespace PellaRel.Platform
 		[SecuritySafeCritical]
         public SnapNode(API.SnapNode* implObject) : base(null)
         {
-            bool isManuSucceeded = false;
+            bool succeeded = false;
 			try
 			{
 				SetImpl( implObject );
 
-                isManuSucceeded = true;
+                succeeded = true;
 			}
 			finally
 			{
-				if (!isManuSucceeded)
+				if (!succeeded)
 				{
 					this.Dispose(true);
 				}
@@ -54,8 +54,7 @@ namespace PellaRel.Platform
          
         public double GetRadius()
         {
-            double returnValue = API.SnapNode.GetRadius(SnapNodeImpl_);
-            return returnValue;
+            return API.SnapNode.GetRadius(SnapNodeImpl_);
         }
 
 		[SecuritySafeCritical]

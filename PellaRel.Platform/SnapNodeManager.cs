@@ -17,16 +17,16 @@ namespace PellaRel.Platform
 		[SecuritySafeCritical]
         public SnapNodeManager(API.SnapNodeManager* implObject) : base(null)
         {
-            bool isManuSucceeded = false;
+            bool succeeded = false;
 			try
 			{
 				SetImpl( implObject );
 
-                isManuSucceeded = true;
+                succeeded = true;
 			}
 			finally
 			{
-				if (!isManuSucceeded)
+				if (!succeeded)
 				{
 					this.Dispose(true);
 				}
@@ -56,8 +56,7 @@ namespace PellaRel.Platform
          
         public bool Remove(int id)
         {
-            bool returnValue = API.SnapNodeManager.Remove(SnapNodeManagerImpl_, id);
-            return returnValue;
+            return API.SnapNodeManager.Remove(SnapNodeManagerImpl_, id);
         }
 
         //

@@ -9,15 +9,15 @@ namespace PellaRel.Platform
 	{
 		public unsafe Texture(TextureImpl* implObject) : base(null)
 		{
-			bool flag = false;
+			bool succeeded = false;
 			try
 			{
 				SetImpl(implObject);
-				flag = true;
+				succeeded = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!succeeded)
 				{
 					base.Dispose(true);
 				}

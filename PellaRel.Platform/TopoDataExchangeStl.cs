@@ -49,8 +49,7 @@ namespace PellaRel.Platform
          
         public double GetDeflection()
         {
-            double returnValue = API.TopoDataExchangeStl.GetDeflection(TopoDataExchangeStlImpl_);
-            return returnValue;
+            return API.TopoDataExchangeStl.GetDeflection(TopoDataExchangeStlImpl_);
         }
     
         //
@@ -68,8 +67,7 @@ namespace PellaRel.Platform
          
         public double GetCoefficient()
         {
-            double returnValue = API.TopoDataExchangeStl.GetCoefficient(TopoDataExchangeStlImpl_);
-            return returnValue;
+            return API.TopoDataExchangeStl.GetCoefficient(TopoDataExchangeStlImpl_);
         }
     
         //
@@ -87,8 +85,7 @@ namespace PellaRel.Platform
          
         public bool GetRelativeMode()
         {
-            bool returnValue = API.TopoDataExchangeStl.GetRelativeMode(TopoDataExchangeStlImpl_);
-            return returnValue;
+            return API.TopoDataExchangeStl.GetRelativeMode(TopoDataExchangeStlImpl_);
         }
     
         //
@@ -106,8 +103,7 @@ namespace PellaRel.Platform
          
         public bool GetASCIIMode()
         {
-            bool returnValue = API.TopoDataExchangeStl.GetASCIIMode(TopoDataExchangeStlImpl_);
-            return returnValue;
+            return API.TopoDataExchangeStl.GetASCIIMode(TopoDataExchangeStlImpl_);
         }
     
         //

@@ -41,8 +41,7 @@ namespace PellaRel.Platform
 
 		public double Deflection()
 		{
-			double result = TopoShapeConvertNative.Deflection();
-			return result;
+			return TopoShapeConvertNative.Deflection();
 		}
 
 		public void SetDeflection(double val)

@@ -26,7 +26,7 @@ namespace PellaRel.Platform
         }
         public virtual bool IsNull()
         {
-            return (System.IntPtr.Zero == (IntPtr)TopoShapeHistoryImpl_);
+            return (System.IntPtr.Zero == TopoShapeHistoryImpl_);
         }
         public bool IsValid()
         {
@@ -45,9 +45,9 @@ namespace PellaRel.Platform
             TopoShapeHistoryImpl_ = impl;
         }
         [HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose(bool a)
+        virtual protected void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 _Destroy();
             }

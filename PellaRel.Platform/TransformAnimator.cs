@@ -35,7 +35,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool IsNull()
         {
-            return (((IntPtr)TransformAnimatorImpl_ == IntPtr.Zero) ? true : false);
+            return ((IntPtr)TransformAnimatorImpl_ == IntPtr.Zero);
         }
 
         internal IntPtr GetImpl()

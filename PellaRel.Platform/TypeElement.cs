@@ -41,7 +41,7 @@ namespace PellaRel.Platform
         #region internal methods
         internal unsafe global::PellaRel.API.TypeElement* GetImpl()
         {
-            return (global::PellaRel.API.TypeElement *)TypeElementImpl_;
+            return TypeElementImpl_;
         }
         internal unsafe void SetImpl(global::PellaRel.API.TypeElement* impl)
         {
@@ -56,9 +56,9 @@ namespace PellaRel.Platform
         
 #region overrides
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

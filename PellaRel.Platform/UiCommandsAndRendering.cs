@@ -48,9 +48,9 @@ namespace PellaRel.Platform
             CommandImpl_ = impl;
         }                
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 Dispose_0();
                 return;
@@ -71,14 +71,14 @@ namespace PellaRel.Platform
         unsafe public UiCommand(PellaRel.API.UiCommand* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -113,9 +113,9 @@ namespace PellaRel.Platform
             API.Raw.UiCommand_SetCheckable(UiCommandImpl_, val);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -135,14 +135,14 @@ namespace PellaRel.Platform
         unsafe public UiToolBar(PellaRel.API.UiToolBar* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -189,9 +189,9 @@ namespace PellaRel.Platform
             return API.Raw.UiToolBar_IsShowText(UiToolBarImpl_);            
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -211,14 +211,14 @@ namespace PellaRel.Platform
         unsafe public UiCommandManager(PellaRel.API.UiCommandManager* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -252,9 +252,9 @@ namespace PellaRel.Platform
             return API.Raw.UiCommandManager_GetToolBarCount(UiCommandManagerImpl_);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -306,9 +306,9 @@ namespace PellaRel.Platform
             CameraImpl_ = impl;
         }                
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 Dispose_0();
                 return;
@@ -361,9 +361,9 @@ namespace PellaRel.Platform
             FrustumImpl_ = impl;
         }                
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 Dispose_0();
                 return;
@@ -438,9 +438,9 @@ namespace PellaRel.Platform
             return (float)API.Raw.Viewport_m_zoom(ViewportImpl_);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 Dispose_0();
                 return;
@@ -462,14 +462,14 @@ namespace PellaRel.Platform
         unsafe public RenderStyle(PellaRel.API.RenderStyle* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -503,9 +503,9 @@ namespace PellaRel.Platform
             SetColor((Int32)(clr.R * 255), (Int32)(clr.G * 255), (Int32)(clr.B * 255));
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -525,14 +525,14 @@ namespace PellaRel.Platform
         unsafe public LineStyle(PellaRel.API.LineStyle* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -578,9 +578,9 @@ namespace PellaRel.Platform
             return API.Raw.LineStyle_GetPatternStyle(LineStyleImpl_);            
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -600,14 +600,14 @@ namespace PellaRel.Platform
         unsafe public FaceStyle(PellaRel.API.FaceStyle* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -646,9 +646,9 @@ namespace PellaRel.Platform
             return API.Raw.FaceStyle_IsTransparent(FaceStyleImpl_);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -668,14 +668,14 @@ namespace PellaRel.Platform
         unsafe public PointStyle(PellaRel.API.PointStyle* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -705,9 +705,9 @@ namespace PellaRel.Platform
             return API.Raw.PointStyle_GetPointSize(PointStyleImpl_);
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -759,9 +759,9 @@ namespace PellaRel.Platform
             RenderTargetImpl_ = impl;
         }                
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        virtual protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 Dispose_0();
                 return;
@@ -782,14 +782,14 @@ namespace PellaRel.Platform
         unsafe public RenderWindow(PellaRel.API.RenderWindow* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -815,9 +815,9 @@ namespace PellaRel.Platform
             RenderWindowImpl_ = impl;
         }                
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {
@@ -837,14 +837,14 @@ namespace PellaRel.Platform
         unsafe public RenderResource(PellaRel.API.RenderResource* implObject):base(null/*discarded*/)
         {
 
-            bool flag_ChildObj = false;
+            bool succeeded = false;
             try
             {
-                SetImpl(implObject); flag_ChildObj = true; return;
+                SetImpl(implObject); succeeded = true; return;
             }
             finally
             {
-                if (!flag_ChildObj)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -870,9 +870,9 @@ namespace PellaRel.Platform
             RenderResourceImpl_ = impl;
         }                
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool a)
+        override protected void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 try
                 {

@@ -10,15 +10,15 @@ public class View3d : View
 
     public unsafe View3d(API.View3d* implObject) : base(null)
     {
-        bool flag = false;
+        bool succeeded = false;
         try
         {
             this.SetImpl(implObject);
-            flag = true;
+            succeeded = true;
         }
         finally
         {
-            if (!flag)
+            if (!succeeded)
             {
                 base.Dispose(true);
             }

@@ -11,15 +11,15 @@ public class ViewEditorManager : EditorManager
     public unsafe ViewEditorManager(API.ViewEditorManager* implObject)
         : base((API.EditorManager*)implObject)
     {
-        bool flag = false;
+        bool succeeded = false;
         try
         {
             this.SetImpl(implObject);
-            flag = true;
+            succeeded = true;
         }
         finally
         {
-            if (!flag)
+            if (!succeeded)
             {
                 base.Dispose(true);
             }

@@ -24,7 +24,7 @@ namespace PellaRel.Platform
         }
         public virtual bool IsNull()
         {
-            return (System.IntPtr.Zero == (IntPtr)WireClassifierImpl_);
+            return (System.IntPtr.Zero == WireClassifierImpl_);
         }
         public bool IsValid()
         {
@@ -43,9 +43,9 @@ namespace PellaRel.Platform
             WireClassifierImpl_ = impl;
         }
         [HandleProcessCorruptedStateExceptions]
-        virtual protected void Dispose(bool a)
+        virtual protected void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 _Destroy();
             }

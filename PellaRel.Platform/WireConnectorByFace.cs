@@ -32,13 +32,13 @@ public partial class WireConnectorByFace : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public virtual unsafe bool IsNull()
 	{
-		return WireConnectorByFaceImpl_ == null ? true : false;
+		return WireConnectorByFaceImpl_ == null;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	public bool IsValid()
 	{
-		return !IsNull() ? true : false;
+		return !IsNull();
 	}
 
 	internal unsafe API.WireConnectorByFace* GetImpl()
