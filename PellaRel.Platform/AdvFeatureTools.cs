@@ -19,11 +19,11 @@ public partial class AdvFeatureTools : System.IDisposable {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsNull() {
-        return (!(AdvFeatureToolsImpl_ != null));
+        return AdvFeatureToolsImpl_ == null;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsValid() {
-        return (((IsNull()) == false));
+        return !IsNull();
     }
     /// <summary>
     /// Internal so that only this assembly can reach the raw pointer, for example to pass it into

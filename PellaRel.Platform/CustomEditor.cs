@@ -71,7 +71,7 @@ public class CustomEditor : DocViewEditor {
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     public override unsafe bool IsNull() {
-        return (!(CustomEditorImpl_ != null));
+        return CustomEditorImpl_ == null;
     }
     internal unsafe PellaRel.API.CustomEditor* GetImpl() {
         return CustomEditorImpl_;

@@ -38,7 +38,7 @@ namespace PellaRel.Platform
 
     public delegate void DebugWarningHandler(string msg);
 
-    public delegate void DocumentModifiedHandler(DocumentChangeArgs p0);
+    public delegate void DocumentModifiedHandler(DocumentChangeArgs args);
 
     public enum EnumAxesDirection
     {
@@ -213,5 +213,5 @@ namespace PellaRel.Platform
 
     public delegate void TraceEditorHandler(string commandId, int status);
 
-    public delegate void UpdateElementHandler(ElementId p0);
+    public delegate void UpdateElementHandler(ElementId id);
 }

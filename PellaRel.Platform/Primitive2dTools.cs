@@ -22,7 +22,7 @@ public partial class Primitive2dTools : System.IDisposable {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsValid() {
-        return (((IsNull()) == false));
+        return !IsNull();
     }
     internal unsafe PellaRel.API.Primitive2dTools* GetImpl() {
         return Primitive2dToolsImpl_;

@@ -18,11 +18,11 @@ public partial class RepairTools : System.IDisposable {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsNull() {
-        return (!(RepairToolsImpl_ != null));
+        return RepairToolsImpl_ == null;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsValid() {
-        return (((IsNull()) == false));
+        return !IsNull();
     }
     internal unsafe PellaRel.API.RepairTools* GetImpl() {
         return RepairToolsImpl_;

@@ -16,11 +16,11 @@ public partial class SelectionChangeArgs : System.IDisposable {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsNull() {
-        return (!(SelectionChangeArgsImpl_ != null));
+        return SelectionChangeArgsImpl_ == null;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsValid() {
-        return (((IsNull()) == false));
+        return !IsNull();
     }
     internal unsafe PellaRel.API.SelectionChangeArgs* GetImpl() {
         return SelectionChangeArgsImpl_;

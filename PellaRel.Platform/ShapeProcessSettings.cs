@@ -17,11 +17,11 @@ public partial class ShapeProcessSettings : System.IDisposable {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsNull() {
-        return (!(ShapeProcessSettingsImpl_ != null));
+        return ShapeProcessSettingsImpl_ == null;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsValid() {
-        return (((IsNull()) == false));
+        return !IsNull();
     }
     internal unsafe PellaRel.API.ShapeProcessSettings* GetImpl() {
         return ShapeProcessSettingsImpl_;

@@ -15,11 +15,11 @@ public partial class View : System.IDisposable {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsNull() {
-        return (!(ViewImpl_ != null));
+        return ViewImpl_ == null;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsValid() {
-        return (((IsNull()) == false));
+        return !IsNull();
     }
     internal unsafe PellaRel.API.View* GetImpl() {
         return ViewImpl_;
