@@ -2,8 +2,8 @@
  * Three classes each wrap one native pointer received through an internal constructor, expose it
  * within the assembly through GetImpl and SetImpl, and report a null pointer through IsNull and
  * IsValid. An explicit Dispose call and the finalization path both end in _Destroy, and only the
- * explicit call suppresses finalization. Element also passes its pointer to Module1.dct to obtain
- * an id.
+ * explicit call suppresses finalization. Element also passes its pointer to
+ * Module1.Element_GetId to obtain an id.
  */
 namespace PellaRel.Platform
 {
@@ -86,8 +86,8 @@ namespace PellaRel.Platform
 		
 		unsafe public int GetId()
 		{
-			// The id is whatever Module1.dct returns for the held pointer.
-			return Module1.dct(ElementImpl_);
+			// The id is whatever Module1.Element_GetId returns for the held pointer.
+			return Module1.Element_GetId(ElementImpl_);
 		}
 		
 		void ReleaseOnFinalize() { _Destroy(); }

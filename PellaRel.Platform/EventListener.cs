@@ -2,9 +2,9 @@
  * Holds a pointer to a native listener object and offers overridable callbacks for document
  * changes, selection, cursor, mouse position, input prompts, event loops and file dialogs, each
  * doing nothing or returning a default until a subclass overrides it. The public constructor
- * passes 16 to Module1.@new, hands that block and this object to Module1.bqt, and stores the
- * returned pointer, while the internal constructor adopts an existing pointer. Both Dispose paths
- * end in _Destroy.
+ * passes 16 to Module1.@new, hands that block and this object to
+ * Module1.EventListenerBridgeConstruct, and stores the returned pointer, while the internal
+ * constructor adopts an existing pointer. Both Dispose paths end in _Destroy.
  */
 using System;
 using System.Runtime.ExceptionServices;
@@ -31,9 +31,10 @@ namespace PellaRel.Platform
             {
                 if ((bridgeMemory != IntPtr.Zero))
                 {
-                    // Module1.bqt receives both the block and this managed object, and success is
-                    // set only after it returns, so an exception here leaves success false.
-                    EventListenerImpl_ = new IntPtr(Module1.bqt(bridgeMemory.ToPointer(), this));
+                    // Module1.EventListenerBridgeConstruct receives both the block and this managed
+                    // object, and success is set only after it returns, so an exception here leaves
+                    // success false.
+                    EventListenerImpl_ = new IntPtr(Module1.EventListenerBridgeConstruct(bridgeMemory.ToPointer(), this));
                     success = true;
                 }
                 else
@@ -46,8 +47,8 @@ namespace PellaRel.Platform
             }
             finally
             {
-                // Reached only when Module1.bqt threw, so the block from Module1.@new goes to
-                // Module1.delete before the exception propagates.
+                // Reached only when Module1.EventListenerBridgeConstruct threw, so the block from
+                // Module1.@new goes to Module1.delete before the exception propagates.
                 if ((!success))
                 {
                     Module1.delete(bridgeMemory.ToPointer());

@@ -63,21 +63,21 @@ namespace PellaRel.Platform
         /// </summary>
         public unsafe Int32 GetCharWdith()
         {
-            return Module1.cxm(FontImpl_);
+            return Module1.Font_GetCharWidth(FontImpl_);
         }
         public unsafe void SetCharWdith(Int32 val)
         {
             // The width goes straight to the native object; no range check is made here.
-            Module1.cxl(FontImpl_, val);
+            Module1.Font_SetCharWidth(FontImpl_, val);
         }
         public unsafe Int32 GetCharHeight()
         {
             // Read fresh from the native object on each call, with no managed copy.
-            return Module1.cxk(FontImpl_);
+            return Module1.Font_GetCharHeight(FontImpl_);
         }
         public unsafe void SetCharHeight(Int32 val)
         {
-            Module1.cxj(FontImpl_, val);
+            Module1.Font_SetCharHeight(FontImpl_, val);
         }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

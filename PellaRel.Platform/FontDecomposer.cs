@@ -60,22 +60,22 @@ namespace PellaRel.Platform
         public unsafe float GetWidth()
         {
             // The float comes from the native call without conversion or rounding.
-            return Module1.cxv(FontDecomposerImpl_);
+            return Module1.FontDecomposer_GetWidth(FontDecomposerImpl_);
         }
         public unsafe float GetHeight()
         {
-            return Module1.cxu(FontDecomposerImpl_);
+            return Module1.FontDecomposer_GetHeight(FontDecomposerImpl_);
         }
         public unsafe float GetHorizontalAdvance()
         {
             // The advance is returned separately from GetWidth; this code does not derive one from
             // the other.
-            return Module1.cxt(FontDecomposerImpl_);
+            return Module1.FontDecomposer_GetHorizontalAdvance(FontDecomposerImpl_);
         }
         public unsafe float GetVerticalAdvance()
         {
             // Returns the native value as a float, in whatever units the native object reports.
-            return Module1.cxs(FontDecomposerImpl_);
+            return Module1.FontDecomposer_GetVerticalAdvance(FontDecomposerImpl_);
         }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

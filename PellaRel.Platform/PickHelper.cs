@@ -62,7 +62,7 @@ namespace PellaRel.Platform
         {
             // nFlags goes through unchanged with the stored pointer; no check is made here on the
             // flag value or on a null pointer.
-            Module1.dbv(PickHelperImpl_, nFlags);            
+            Module1.PickHelper_SetPickFlags(PickHelperImpl_, nFlags);            
         }
         /// <summary>
         /// Picks the object under mouse point and return true if success.
@@ -70,7 +70,7 @@ namespace PellaRel.Platform
         public unsafe bool Pick(Int32 cx, Int32 cy)
         {
             // The bool from the native call is returned as it comes back.
-            return Module1.dbt(PickHelperImpl_, cx, cy);
+            return Module1.PickHelper_Pick(PickHelperImpl_, cx, cy);
         }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -1,7 +1,8 @@
 /*
  * Wraps a native principal-properties pointer and forwards symmetry queries to it: HasSymmetryAxis
- * goes to Module1.dvl and HasSymmetryPoint to Module1.dvk, each in one form with a tolerance and
- * one without. The pointer is passed as it is, with no check for zero made here, so test IsValid
+ * goes to Module1.PrincipalProps_HasSymmetryAxis and HasSymmetryPoint to
+ * Module1.PrincipalProps_HasSymmetryPoint, each in one form with a tolerance and one without. The
+ * pointer is passed as it is, with no check for zero made here, so test IsValid
  * first. Disposal in either mode reaches _Destroy.
  */
 using System;
@@ -41,27 +42,28 @@ namespace PellaRel.Platform
             PrincipalPropsImpl_ = impl;
         }
         /// <summary>
-        /// aTol is handed straight to Module1.dvl, with no range check on it here.
+        /// aTol is handed straight to Module1.PrincipalProps_HasSymmetryAxis, with no range check on
+        /// it here.
         /// </summary>
         unsafe public bool HasSymmetryAxis(System.Double aTol)
         {
-            return Module1.dvl(PrincipalPropsImpl_, aTol);
+            return Module1.PrincipalProps_HasSymmetryAxis(PrincipalPropsImpl_, aTol);
         }
         /// <summary>
-        /// No tolerance is passed, so the value used is whatever the parameterless Module1.dvl
-        /// applies.
+        /// No tolerance is passed, so the value used is whatever the parameterless
+        /// Module1.PrincipalProps_HasSymmetryAxis applies.
         /// </summary>
         unsafe public bool HasSymmetryAxis()
         {
-            return Module1.dvl(PrincipalPropsImpl_);
+            return Module1.PrincipalProps_HasSymmetryAxis(PrincipalPropsImpl_);
         }
         unsafe public bool HasSymmetryPoint(System.Double aTol)
         {
-            return Module1.dvk(PrincipalPropsImpl_, aTol);
+            return Module1.PrincipalProps_HasSymmetryPoint(PrincipalPropsImpl_, aTol);
         }
         unsafe public bool HasSymmetryPoint()
         {
-            return Module1.dvk(PrincipalPropsImpl_);
+            return Module1.PrincipalProps_HasSymmetryPoint(PrincipalPropsImpl_);
         }
         [HandleProcessCorruptedStateExceptions]
         virtual protected void Dispose(bool disposing)

@@ -1,9 +1,9 @@
 /*
  * Wraps a native record of an edge shared by two faces and reads or writes its two integer face
  * indices, one for the base face and one for the wall face. Each getter and setter hands the
- * pointer straight to its Module1 call: dwq and dwp for the base face, dwm and dwl for the wall
- * face. No copy of the indices is kept in the managed wrapper, so every read and write goes to the
- * native object.
+ * pointer straight to the Module1 call named after it, such as
+ * SharedEdgeShape_GetIndexOnBaseFace. No copy of the indices is kept in the managed wrapper, so
+ * every read and write goes to the native object.
  */
 using System;
 using System.Runtime.ExceptionServices;
@@ -43,22 +43,22 @@ namespace PellaRel.Platform
         }
         unsafe public int GetIndexOnBaseFace()
         {
-            return Module1.dwq(SharedEdgeShapeImpl_);
+            return Module1.SharedEdgeShape_GetIndexOnBaseFace(SharedEdgeShapeImpl_);
         }
         /// <summary>
         /// idx is forwarded unchanged, with no range or sign check done here.
         /// </summary>
         unsafe public void SetIndexOnBaseFace(int idx)
         {
-            Module1.dwp(SharedEdgeShapeImpl_, idx);
+            Module1.SharedEdgeShape_SetIndexOnBaseFace(SharedEdgeShapeImpl_, idx);
         }
         unsafe public int GetIndexOnWallFace()
         {
-            return Module1.dwm(SharedEdgeShapeImpl_);
+            return Module1.SharedEdgeShape_GetIndexOnWallFace(SharedEdgeShapeImpl_);
         }
         unsafe public void SetIndexOnWallFace(int idx)
         {
-            Module1.dwl(SharedEdgeShapeImpl_, idx);
+            Module1.SharedEdgeShape_SetIndexOnWallFace(SharedEdgeShapeImpl_, idx);
         }
         [HandleProcessCorruptedStateExceptions]
         virtual protected void Dispose(bool disposing)

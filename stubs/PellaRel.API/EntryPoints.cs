@@ -269,27 +269,27 @@ namespace PellaRel.Coin3D
 internal unsafe partial class Module1
 {
     internal static void* @new(uint p0) { return Store.New(null); }
-    internal static void* bqt(void* p0, EventListener p1) { Store.SetOwner(p0, p1); return p0; }
-    internal static void cxj(API.Font* p0, int p1) { Store.Set(p0, "CharHeight", p1); }
-    internal static int cxk(API.Font* p0) { return Store.Get<int>(p0, "CharHeight"); }
-    internal static void cxl(API.Font* p0, int p1) { Store.Set(p0, "CharWdith", p1); }
-    internal static int cxm(API.Font* p0) { return Store.Get<int>(p0, "CharWdith"); }
-    internal static float cxs(API.FontDecomposer* p0) { return Store.Get<float>(p0, "VerticalAdvance"); }
-    internal static float cxt(API.FontDecomposer* p0) { return Store.Get<float>(p0, "HorizontalAdvance"); }
-    internal static float cxu(API.FontDecomposer* p0) { return Store.Get<float>(p0, "Height"); }
-    internal static float cxv(API.FontDecomposer* p0) { return Store.Get<float>(p0, "Width"); }
-    internal static bool dbt(API.PickHelper* p0, int p1, int p2) { return Store.Get<bool>(p0, "Pick"); }
-    internal static void dbv(API.PickHelper* p0, int p1) { Store.Set(p0, "PickFlags", p1); }
-    internal static int dct(API.Element* p0) { return Store.Get<int>(p0, "Id"); }
+    internal static void* EventListenerBridgeConstruct(void* p0, EventListener p1) { Store.SetOwner(p0, p1); return p0; }
+    internal static void Font_SetCharHeight(API.Font* p0, int p1) { Store.Set(p0, "CharHeight", p1); }
+    internal static int Font_GetCharHeight(API.Font* p0) { return Store.Get<int>(p0, "CharHeight"); }
+    internal static void Font_SetCharWidth(API.Font* p0, int p1) { Store.Set(p0, "CharWdith", p1); }
+    internal static int Font_GetCharWidth(API.Font* p0) { return Store.Get<int>(p0, "CharWdith"); }
+    internal static float FontDecomposer_GetVerticalAdvance(API.FontDecomposer* p0) { return Store.Get<float>(p0, "VerticalAdvance"); }
+    internal static float FontDecomposer_GetHorizontalAdvance(API.FontDecomposer* p0) { return Store.Get<float>(p0, "HorizontalAdvance"); }
+    internal static float FontDecomposer_GetHeight(API.FontDecomposer* p0) { return Store.Get<float>(p0, "Height"); }
+    internal static float FontDecomposer_GetWidth(API.FontDecomposer* p0) { return Store.Get<float>(p0, "Width"); }
+    internal static bool PickHelper_Pick(API.PickHelper* p0, int p1, int p2) { return Store.Get<bool>(p0, "Pick"); }
+    internal static void PickHelper_SetPickFlags(API.PickHelper* p0, int p1) { Store.Set(p0, "PickFlags", p1); }
+    internal static int Element_GetId(API.Element* p0) { return Store.Get<int>(p0, "Id"); }
     internal static void delete(void* p0) { Store.Delete(p0); }
-    internal static bool dvk(IntPtr p0) { return Store.Get<bool>((void*)p0, "SymmetryPoint"); }
-    internal static bool dvk(IntPtr p0, double p1) { return Store.Get<bool>((void*)p0, "SymmetryPoint"); }
-    internal static bool dvl(IntPtr p0) { return Store.Get<bool>((void*)p0, "SymmetryAxis"); }
-    internal static bool dvl(IntPtr p0, double p1) { return Store.Get<bool>((void*)p0, "SymmetryAxis"); }
-    internal static void dwl(IntPtr p0, int p1) { Store.Set((void*)p0, "IndexOnWallFace", p1); }
-    internal static int dwm(IntPtr p0) { return Store.Get<int>((void*)p0, "IndexOnWallFace"); }
-    internal static void dwp(IntPtr p0, int p1) { Store.Set((void*)p0, "IndexOnBaseFace", p1); }
-    internal static int dwq(IntPtr p0) { return Store.Get<int>((void*)p0, "IndexOnBaseFace"); }
+    internal static bool PrincipalProps_HasSymmetryPoint(IntPtr p0) { return Store.Get<bool>((void*)p0, "SymmetryPoint"); }
+    internal static bool PrincipalProps_HasSymmetryPoint(IntPtr p0, double p1) { return Store.Get<bool>((void*)p0, "SymmetryPoint"); }
+    internal static bool PrincipalProps_HasSymmetryAxis(IntPtr p0) { return Store.Get<bool>((void*)p0, "SymmetryAxis"); }
+    internal static bool PrincipalProps_HasSymmetryAxis(IntPtr p0, double p1) { return Store.Get<bool>((void*)p0, "SymmetryAxis"); }
+    internal static void SharedEdgeShape_SetIndexOnWallFace(IntPtr p0, int p1) { Store.Set((void*)p0, "IndexOnWallFace", p1); }
+    internal static int SharedEdgeShape_GetIndexOnWallFace(IntPtr p0) { return Store.Get<int>((void*)p0, "IndexOnWallFace"); }
+    internal static void SharedEdgeShape_SetIndexOnBaseFace(IntPtr p0, int p1) { Store.Set((void*)p0, "IndexOnBaseFace", p1); }
+    internal static int SharedEdgeShape_GetIndexOnBaseFace(IntPtr p0) { return Store.Get<int>((void*)p0, "IndexOnBaseFace"); }
     internal static API.TopoShapeReaderContext* ITopoShapeReaderContextBridgeGetContext(API.ITopoShapeReaderContextBridge* p0) { return (API.TopoShapeReaderContext*)p0; }
     internal static double MeasureResult_GetDistance(API.MeasureResult* p0) { return Store.Get<double>(p0, "Distance"); }
     internal static bool MeasureResult_IsDone(API.MeasureResult* p0) { return Store.Get<bool>(p0, "Done"); }
