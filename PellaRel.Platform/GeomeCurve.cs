@@ -56,8 +56,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool Initialize(PellaRel.Platform.TopoShape topoShape)
         {
-            PellaRel.API.TopoShape* _topoShapeArg = topoShape.GetImpl();
-            return NativeMethods.GeomeCurve_Initialize(GeomeCurveImpl_, _topoShapeArg);
+            return NativeMethods.GeomeCurve_Initialize(GeomeCurveImpl_, topoShape.GetImpl());
         }
         unsafe public int GetType()
         {

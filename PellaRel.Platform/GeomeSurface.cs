@@ -56,8 +56,7 @@ namespace PellaRel.Platform
         [return: MarshalAs(UnmanagedType.U1)]
         unsafe public bool Initialize(PellaRel.Platform.TopoShape topoShape)
         {
-            PellaRel.API.TopoShape* _topoShapeArg = topoShape.GetImpl();
-            return NativeMethods.GeomeSurface_Initialize(GeomeSurfaceImpl_, _topoShapeArg);
+            return NativeMethods.GeomeSurface_Initialize(GeomeSurfaceImpl_, topoShape.GetImpl());
         }
         unsafe public int GetType()
         {

@@ -596,8 +596,7 @@ namespace PellaRel.Platform
 		/// </summary>
 		[return:MarshalAs(UnmanagedType.U1)]
 		public unsafe  bool Initialize(TopoShape topoShape) {
-			PellaRel.API.TopoShape* topoShape_ = topoShape.GetImpl();
-			return API.Platform.GeomeBase_Initialize(GeomeBaseImpl_,topoShape_);
+			return API.Platform.GeomeBase_Initialize(GeomeBaseImpl_,topoShape.GetImpl());
 		}
 
 		#endregion

@@ -168,8 +168,8 @@ namespace PellaRel.Platform
                 }
                 // Scaled delta is truncated toward zero, e.g. speed 0.5 with delta 120 gives 60
                 // and speed 0.004 gives 0.
-                double delta_double = (float)e.Delta;
-                input.SetDelta((int)(s_ZoomSpeed * delta_double));
+                double delta = (float)e.Delta;
+                input.SetDelta((int)(s_ZoomSpeed * delta));
                 pView.OnMouseWheel(input);
             }
         }
