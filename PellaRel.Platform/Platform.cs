@@ -176,9 +176,9 @@ public class Ray
     private Vector3 _dir = new Vector3(0, 0, 1);
 
     /// <summary>
-    /// Gets or sets the origion.
+    /// Gets or sets the origin.
     /// </summary>
-    /// <value>The origion.</value>
+    /// <value>The origin.</value>
     public Vector3 Origion
     {
         get { return _origin; }
